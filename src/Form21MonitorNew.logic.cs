@@ -1,0 +1,365 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace BmsHostMonitorNew {
+    public partial class Form21MonitorNew : Form
+    {
+        #region 부품 정의
+        private bool firstClick = true;
+        private List<Button> storageBtn = new List<Button>();
+        private List<string> storageList = new List<string>();
+        private int MTcnt = 0;
+        #endregion
+
+        public Form21MonitorNew()
+        {
+            this.InitializeComponent();
+        }
+
+
+        #region Form 시작
+        #region 실행닫기
+        // 실행
+        private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            // The sleep sets the refresh period. ReportProgress moves the work onto the UI thread,
+            // where the labels may be touched.
+            Thread.Sleep(1000);
+            backgroundWorker1.ReportProgress(0);
+        }
+
+        // 진행
+        private void backgroundWorker1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        {
+            var nowTime = DateTime.Now;
+
+            // Runs once, on the first refresh that finds communication up: it loads capacity data
+            // straight away and starts the tick counter. firstClick is never reset, so a later
+            // reconnect does not repeat this.
+            if (BmsHost.isComm && firstClick)
+            {
+                BmsHost.scApi.GetCapData(BmsHost.mqtt.subTopicOrg, nowTime);
+                firstClick = false;
+                timer1.Start();
+            }
+
+
+            // With communication down, nothing is redrawn and the last values stay on screen.
+            if (!BmsHost.isComm)
+            {
+                timer1.Stop();
+            }
+            else
+            {
+                // 버튼 생성
+                SetStorgeButton();
+
+                // 실행
+                SetBcuDataView(BmsHost.nowSelectStorage);
+
+                // label
+                DateLabel.Text = nowTime.ToShortDateString() + " / " + nowTime.ToLongTimeString();
+            }
+        }
+
+        // 완료
+        private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            // 다시 진행
+            backgroundWorker1.RunWorkerAsync();
+        }
+        #endregion
+
+
+        // 창고화면 버튼 생성
+        private void SetStorgeButton()
+        {
+            // No data has arrived yet, so there is nothing to make buttons for.
+            if (BmsHost.mqtt.TotalData.Count == 0)
+            {
+                return;
+            }
+
+            // Buttons are rebuilt only when the number of storage keys changes. storageList still
+            // holds keys that already have a button, so an existing key never gets a second one.
+            if (storageBtn.Count != BmsHost.mqtt.TotalData.Count)
+            {
+                storageBtn = new List<Button>();
+
+                // Keys are taken in descending order. Each button docks left, so the order on
+                // screen follows from this sort.
+                var sList = from e in BmsHost.mqtt.TotalData.Keys orderby (e) descending select e;
+                foreach (var item in sList)
+                {
+                    if (storageList.Contains(item) == false)
+                    {
+                        storageList.Add(item);
+                    }
+                    else
+                    {
+                        continue;
+                    }
+
+                    Button btnHead = new Button();
+                    btnHead.Parent = BtnPanel;
+                    btnHead.Dock = DockStyle.Left;
+                    btnHead.Text = item.ToString();
+                    btnHead.BackColor = System.Drawing.Color.White;
+                    btnHead.Click += new EventHandler(BtnHead_Button_Clicked);
+                    btnHead.Tag = item;
+
+                    storageBtn.Add(btnHead);
+                }
+            }
+        }
+
+        // 버튼 클릭시
+        private void BtnHead_Button_Clicked(object sender, EventArgs e)
+        {
+            // Only one button is highlighted at a time: all are reset to white before the clicked
+            // one turns green.
+            foreach (var item in storageBtn)
+            {
+                item.BackColor = System.Drawing.Color.White;
+            }
+
+            ((Button)sender).BackColor = System.Drawing.Color.LightGreen;
+            BmsHost.nowSelectStorage = ((Button)sender).Tag.ToString();
+
+            // 뿌리기
+            SetBcuDataView(BmsHost.nowSelectStorage);
+        }
+
+        // 데이터 뿌리기
+        private void SetBcuDataView(string nowSelect)
+        {
+            try
+            {
+                // Nothing is drawn while the selection is still "Max1" or before any message has
+                // been received.
+                if (BmsHost.nowSelectStorage == "Max1" || BmsHost.mqtt.isRcv == false)
+                {
+                    return;
+                }
+
+                #region 전체 읽기
+                var loName = BmsHost.mqtt.TotalData[nowSelect].Keys.First();
+
+                #region 충전 / 방전
+                //MaxBatteryVoltage                 = 충전 전압 
+                var P_Value = Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].MaxBatteryVoltage) / 1000;
+                // The raw value is divided by 1000 and shown with one decimal; for example, 812345
+                // gives 812.3.
+                TodayMaxVoltage.Text = P_Value.ToString("N1");
+
+
+                //BatteryCurrent                    = 충/방전 전류
+                var L_Value = Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].BatteryCurrent) / 100;
+                // The raw current is divided by 100; for example, 1234 gives 12.3, and a negative
+                // raw value shows as negative.
+                ChargeDisCharge.Text = L_Value.ToString("N1");
+
+                //RemainingCapB1                    = 각 BCU 캡쳐값
+                var B1 = Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB1);
+                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB2);
+                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB3);
+                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB4);
+                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB5);
+                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB6);
+                // The six capacities are summed, divided by 100, then multiplied by the shown
+                // voltage over 1000. For example, a sum of 60000 with a voltage of 800 gives 600 ×
+                // 0.8 = 480.0.
+                B1 = (B1 / 100) * (P_Value / 1000);
+
+                TodaySocLabel.Text = B1.ToString("N1");
+                #endregion
+
+
+                #region 통합 부분
+                double maxVType = 0;
+                double CapType = 0;
+
+                double maxIType = 0;
+                double vChargeType = 0;
+                double vDischargeType = 0;
+
+                double maxSOC = 0;
+
+                // These totals cover every storage in BcuTotal, not only the selected one.
+                foreach (var item in BmsHost.mqtt.BcuTotal.Keys)
+                {
+                    // 전압
+                    maxVType += Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].MaxBatteryVoltage);
+
+                    // 캡처
+                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB1) / 100);
+                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB2) / 100);
+                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB3) / 100);
+                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB4) / 100);
+                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB5) / 100);
+                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB6) / 100);
+
+                    // 합산
+                    maxSOC += Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].BatterySOC);
+
+                    // 현재 전류
+                    maxIType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].BatteryCurrent) / 100);
+
+                    // 충전 합산
+                    vChargeType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].DayChargeCap) / 100);
+
+                    // 방전합산
+                    vDischargeType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].DayDischargeCap) / 100);
+                }
+
+                // SOC
+                double pSoc = 0;
+                // This guards the average against dividing by zero when BcuTotal is empty.
+                if (BmsHost.mqtt.BcuTotal.Count > 0)
+                    pSoc = maxSOC / BmsHost.mqtt.BcuTotal.Count;
+
+                // 그래프
+                SOCWidth.Value = Convert.ToInt16(pSoc);
+                TotalSocLabel.Text = pSoc.ToString("05") + "%";
+
+                // 총전압
+                double pV = 0;
+                if (BmsHost.mqtt.BcuTotal.Count > 0)
+                    pV = maxVType / BmsHost.mqtt.BcuTotal.Count;
+                pV = 54560;
+                CapType = (CapType * pV) / 1000000;
+
+                // 남은용량
+                TotalRemainCap.Text = CapType.ToString("N1");
+
+                // 전류
+                RealTotalElectricity.Text = maxIType.ToString("N1");
+
+                // 충전
+                var vCCap = Convert.ToDouble(BmsHost.scApi.getCapacity.DayChargeCap) / 1000;
+                // Each capacity value is divided by 1000 for display beside an MWh unit label; for
+                // example, 2500 shows as 2.50.
+                var vDCap = Convert.ToDouble(BmsHost.scApi.getCapacity.DayDisChargeCap) / 1000;
+
+                var vMCCap = Convert.ToDouble(BmsHost.scApi.getCapacity.MonthChargeCap) / 1000;
+                var vMDCap = Convert.ToDouble(BmsHost.scApi.getCapacity.MonthDisChargeCap) / 1000;
+                DayChargeLabel.Text = vCCap.ToString("N2");
+                DayDisChargeLabel.Text = vDCap.ToString("N2");
+                MonthChargeLabel.Text = vMCCap.ToString("N2");
+                MonthDisChargeLabel.Text = vMDCap.ToString("N2");
+                #endregion
+
+                #region Lov Dv 부분
+                DataTable dt = new DataTable();
+                dt.Columns.Add("명칭");
+                dt.Columns.Add("전압");
+                dt.Columns.Add("온도");
+                dt.Columns.Add("상태");
+
+                var my_keys = from k in BmsHost.mqtt.TotalData[nowSelect].Keys orderby k select k;
+                // Old rows are removed first, so each refresh shows exactly one row per module
+                // key.
+                LoPanel.Controls.Clear();
+                foreach (var key in my_keys)
+                {
+                    var dRow = dt.NewRow();
+
+                    // Both raw voltages are divided by 1000 and their sum is what the row
+                    // displays.
+                    var max_v = Convert.ToDouble(BmsHost.mqtt.TotalData[nowSelect][key].BatteryLoVoltage) / 1000;
+                    var min_v = Convert.ToDouble(BmsHost.mqtt.TotalData[nowSelect][key].BatteryHiVoltage) / 1000;
+                    dRow["명칭"] = key.ToString();
+                    dRow["전압"] = (max_v + min_v).ToString("N2");
+
+                    var Temperature = Convert.ToDouble(BmsHost.mqtt.TotalData[nowSelect][key].LoTs1Temperature) / 10;
+                    dRow["온도"] = Temperature.ToString("N1");
+                    dRow["상태"] = BmsHost.mqtt.TotalData[nowSelect][key].LoStatus.ToString();
+
+                    dt.Rows.Add(dRow);
+
+
+                    string clr;
+                    // The status is matched both with and without the "0x" prefix; any other value
+                    // colours the row light blue.
+                    if (BmsHost.mqtt.TotalData[nowSelect][key].LoStatus == "0x05" || BmsHost.mqtt.TotalData[nowSelect][key].LoStatus == "05") //"Error"
+                    {
+                        clr = "Grey";
+                    }
+                    else
+                    {
+                        clr = "LightBlue";
+                    }
+
+                    SetOBDIIStyle(key.ToString(), (max_v + min_v).ToString("N2") + "V", Temperature.ToString("N1") + "℃", clr);
+                }
+                #endregion
+                #endregion
+
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        // 그리드 생성
+        private void SetOBDIIStyle(string nowcell, string currentcap, string maxD, string backcolor)
+        {
+            System.Windows.Forms.Panel panel = new System.Windows.Forms.Panel();
+            // Each new panel docks to the bottom, above the one added before it, so the first key
+            // in sort order sits lowest.
+            LoPanel.Controls.Add(panel);
+            panel.Dock = DockStyle.Bottom;
+            panel.Height = 40;
+
+            List<string> addList = new List<string>() { nowcell, currentcap, maxD, backcolor };
+
+            foreach (var add in addList)
+            {
+                Label lb = new Label();
+                lb.Text = add;
+                // Every label docks right, so the first text added ends up rightmost. The colour
+                // name passed in is shown as the fourth label's text.
+                lb.Dock = DockStyle.Right;
+                lb.Size = new System.Drawing.Size(130, 30);
+                panel.Controls.Add(lb);
+            }
+
+        }
+
+        private void SetOBDIIStyle(int id, string str, string currentcap, string temp1, string temp2)
+        {
+        }
+
+        #region 이벤트감지
+        /// <summary>
+        /// Starts the refresh loop; it then keeps itself going through RunWorkerCompleted.
+        /// </summary>
+        private void Form21MonitorNew_Load(object sender, EventArgs e)
+        {
+            backgroundWorker1.RunWorkerAsync();
+        }
+        #endregion
+
+        private void 버튼FirstBCU채우기(object sender, EventArgs e)
+        {
+            if (BmsHost.isComm == false) timer1.Stop();
+
+            #region 용량 다시 가져오기
+            // The counter must pass 30 before capacity data is requested again, which is about
+            // every 31 ticks (roughly 31 seconds). It only counts while the timer runs.
+            if (MTcnt >30)
+            {
+                DateTime nowTime = DateTime.Now;
+                if(BmsHost.isComm) BmsHost.scApi.GetCapData(BmsHost.mqtt.subTopicOrg, nowTime);
+                MTcnt = 0;
+            }
+            MTcnt++;
+            #endregion
+        }
+        #endregion
+    }
+}
