@@ -7,6 +7,12 @@ namespace BmsHostMonitorNew
     /// </summary>
     public class BcuPara
     {
+        /// <summary>
+        /// Start values: readings start as "Null", which the status checks read as no data, and
+        /// the status text starts empty.
+        /// </summary>
+        private const string myPublicLab = "";
+        private const string myPrivateLab = "Null";
   
         public string MaxBatteryVoltage { get => m_MaxBatteryVoltage; set => m_MaxBatteryVoltage = value; }
         public string BatteryCurrent { get => m_BatteryCurrent; set => m_BatteryCurrent = value; }

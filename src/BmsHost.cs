@@ -11,6 +11,7 @@ using NLog;
 using NModbus;
 using NModbus.Serial;
 using NModbus.Device;
+using BMSHostMonitorNew.Bms800;
 
 using System.Management;
 namespace BmsHostMonitorNew
@@ -20,6 +21,17 @@ namespace BmsHostMonitorNew
         public static DateTime ProcCreateFirstTime;
         public static DateTime ProcExpiredFirstTime;
         public static int ExcutedCount = 0;
+        /// <summary>
+        /// The shared empty label: the start value of the storage selection, the capacity server
+        /// host (an empty host is this machine) and the text pieces built on it.
+        /// </summary>
+        public const string myPublicLab = "";
+        /// <summary>
+        /// Connection string pieces for plain SQLite files, which carry no password.
+        /// </summary>
+        public const string SqliteConnString = "Data Source=";
+        public const string SqlitePassWord = ";Version=3;";
+        public const string SqlitePassWordNew = ";Version=3;";
         /// <summary>
         /// Inputs are taken as seconds since midnight on 1 January 1970 on the local wall clock.
         /// The epoch is already Local, so ToLocalTime makes no time zone shift. For example, 3600

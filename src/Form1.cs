@@ -14,7 +14,7 @@ using NModbus;
 
 using Newtonsoft.Json;
 using BMSHostMonitorNew.Bms800;
-using BMSHostMonitorNew.sqlite22s2p;
+using static BMSHostMonitorNew.sqlite22s2p;
 
 namespace BmsHostMonitorNew
 {

@@ -1,5 +1,6 @@
 using System;
 using Dapper;
+using BmsHostMonitorNew;
 
 namespace BMSHostMonitorNew
 {

@@ -220,6 +220,7 @@ namespace BmsHostMonitorNew
                 string time_0 = debugTime.ElapsedMilliseconds.ToString();
                 debugTime.Restart();
 
+                if (!SerialPort.IsOpen) SerialPort.Open();
                 NModbus.ModbusFactory factroy = new NModbus.ModbusFactory();
                 NModbus.IModbusMaster master = factroy.CreateRtuMaster(SerialPort);
                 master.Transport.ReadTimeout = 500;
@@ -267,6 +268,7 @@ namespace BmsHostMonitorNew
                 byte idNum = b;
                 try
                 {
+                    if (!SerialPort.IsOpen) SerialPort.Open();
                     NModbus.ModbusFactory factroy = new NModbus.ModbusFactory();
                     NModbus.IModbusMaster master = factroy.CreateRtuMaster(SerialPort);
                     master.Transport.ReadTimeout = 500;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
 using Dapper;  //필수추가
+using BmsHostMonitorNew;
 
 namespace BMSHostMonitorNew
 {

@@ -2,7 +2,7 @@ using System;
 using Microsoft.Win32;
 using BMSHostMonitorNew;
 using BmsHostMonitorNew;
-using BmsHostMonitorNew.Safty;
+using static BmsHostMonitorNew.Safty;
 using System.Windows.Forms;
 
 namespace BMSHostMonitor
