@@ -197,6 +197,15 @@ namespace BmsHostMonitorNew
             }
         }
 
+        /// <summary>
+        /// The request code of this computer: its hardware information encrypted with KeyA, the
+        /// key of request codes (KeyB is the registration file's).
+        /// </summary>
+        private string GetRegistRequestCode()
+        {
+            return new Safty.EncryptionHelper().EncryptString(Safty.ComputerInfo.GetComputerInfo());
+        }
+
         private void CloseTimeCountCheck()
         {
 

@@ -6,6 +6,7 @@ namespace BmsHostMonitorNew
 
     public partial class Form2Monitor : Form
     {
+        public delegate void form1EventHandler(string sMsg);
         public Form2Monitor.form1EventHandler eventForm1tgrShowStatus;
         private FlowLayoutPanel flowLayoutPanel1;
         private Panel panel1;

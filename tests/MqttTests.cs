@@ -8,7 +8,7 @@ namespace BmsHostMonitorNew.Tests
     /// </summary>
     public class MqttTests
     {
-        public static void Publish(string topic, string json)
+        internal static void Publish(string topic, string json)
         {
             TestHost.Run("mosquitto_pub", "-h localhost -t " + topic + " -m '" + json + "'");
         }
