@@ -82,123 +82,93 @@ namespace BmsHostMonitorNew.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("31, 41, 64")]
         public global::System.Drawing.Color color1 {
             get {
                 return ((global::System.Drawing.Color)(this["color1"]));
             }
-            set {
-                this["color1"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("176, 224, 230")]
         public global::System.Drawing.Color color2 {
             get {
                 return ((global::System.Drawing.Color)(this["color2"]));
             }
-            set {
-                this["color2"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("224, 236, 255")]
         public global::System.Drawing.Color color3 {
             get {
                 return ((global::System.Drawing.Color)(this["color3"]));
             }
-            set {
-                this["color3"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("204, 238, 204")]
         public global::System.Drawing.Color color4 {
             get {
                 return ((global::System.Drawing.Color)(this["color4"]));
             }
-            set {
-                this["color4"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("255, 228, 196")]
         public global::System.Drawing.Color color5 {
             get {
                 return ((global::System.Drawing.Color)(this["color5"]));
             }
-            set {
-                this["color5"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("45, 62, 92")]
         public global::System.Drawing.Color color6 {
             get {
                 return ((global::System.Drawing.Color)(this["color6"]));
             }
-            set {
-                this["color6"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("White")]
         public global::System.Drawing.Color color7 {
             get {
                 return ((global::System.Drawing.Color)(this["color7"]));
             }
-            set {
-                this["color7"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("240, 244, 248")]
         public global::System.Drawing.Color colorBase {
             get {
                 return ((global::System.Drawing.Color)(this["colorBase"]));
             }
-            set {
-                this["colorBase"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("31, 41, 64")]
         public global::System.Drawing.Color one {
             get {
                 return ((global::System.Drawing.Color)(this["one"]));
             }
-            set {
-                this["one"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("240, 244, 248")]
         public global::System.Drawing.Color balMon {
             get {
                 return ((global::System.Drawing.Color)(this["balMon"]));
-            }
-            set {
-                this["balMon"] = value;
             }
         }
     }
