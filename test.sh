@@ -8,7 +8,7 @@ dotnet build tests/BmsHostMonitorNew.Tests.csproj -c Release -nologo -v q
 out="$PWD/tests/bin/Release/net48"
 home="$(mktemp -d)"
 set +e
-HOME="$home" MONO_IOMAP=all xvfb-run -a env LD_PRELOAD="$out/libptyserial.so" mono "$runner" "$out/BmsHostMonitorNew.Tests.dll" -xml "$home/results.xml"
+HOME="$home" MONO_IOMAP=all xvfb-run -a env LD_PRELOAD="$out/libptyserial.so" mono "$runner" "$out/BmsHostMonitorNew.Tests.dll" -noshadow -xml "$home/results.xml"
 rc=$?
 python3 - "$home/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET

@@ -337,7 +337,7 @@ namespace BmsHostMonitorNew
                         BmsHost.mqtt.subTopicOrg = user.subTopic;
 
 
-                        BmsHost.mqtt.Conn();
+                        if (BmsHost.mqtt.Conn() != 1) return;
                         BmsHost.isComm = true;
                         mqttChkBackground.RunWorkerAsync();
                     }

@@ -224,7 +224,7 @@ namespace BmsHostMonitorNew {
 
                 // 그래프
                 SOCWidth.Value = Convert.ToInt16(pSoc);
-                TotalSocLabel.Text = pSoc.ToString("05") + "%";
+                TotalSocLabel.Text = pSoc.ToString("00") + "%";
 
                 // 총전압
                 double pV = 0;

@@ -50,6 +50,8 @@ def write_sample(path, ident):
 class Handler(socketserver.BaseRequestHandler):
     def handle(self):
         request = self.request.recv(1024).decode("utf-8")
+        if not request:
+            return
         ident, _, stamp = request.rpartition("GETCAP")
         asked = datetime.datetime.strptime(stamp, "%Y%m%d%H%M%S")
         sums = totals(self.server.datafile, ident, asked)

@@ -8,11 +8,6 @@ namespace BmsHostMonitorNew.Tests
     /// </summary>
     public class MqttTests
     {
-        internal static void Publish(string topic, string json)
-        {
-            TestHost.Run("mosquitto_pub", "-h localhost -t " + topic + " -m '" + json + "'");
-        }
-
         public const string RackOneBcu = "{\"MaxBatteryVoltage\":\"812345\",\"BatteryCurrent\":\"500\",\"BatterySOC\":\"85\",\"RemainingCapB1\":\"10000\",\"RemainingCapB2\":\"10000\",\"RemainingCapB3\":\"10000\",\"RemainingCapB4\":\"10000\",\"RemainingCapB5\":\"10000\",\"RemainingCapB6\":\"10000\",\"DayChargeCap\":\"0\",\"DayDischargeCap\":\"0\"}";
         public const string RackTwoBcu = "{\"MaxBatteryVoltage\":\"800000\",\"BatteryCurrent\":\"20\",\"BatterySOC\":\"75\",\"LoStatus3\":\"OverVoltage\",\"RemainingCapB1\":\"5000\",\"RemainingCapB2\":\"5000\",\"RemainingCapB3\":\"5000\",\"RemainingCapB4\":\"5000\",\"RemainingCapB5\":\"5000\",\"RemainingCapB6\":\"5000\",\"DayChargeCap\":\"0\",\"DayDischargeCap\":\"0\"}";
         public const string TwoModules = "{\"1\":{\"BatteryLoVoltage\":\"26000\",\"BatteryHiVoltage\":\"26500\",\"LoTs1Temperature\":\"251\",\"LoStatus\":\"0\",\"BatterySOC\":\"85\"},\"2\":{\"BatteryLoVoltage\":\"26100\",\"BatteryHiVoltage\":\"26400\",\"LoTs1Temperature\":\"262\",\"LoStatus\":\"05\",\"BatterySOC\":\"84\"}}";
@@ -25,12 +20,12 @@ namespace BmsHostMonitorNew.Tests
             Assert.Equal(1, mqtt.Conn());
             Assert.True(TestHost.WaitFor(() =>
             {
-                Publish(root + "/rack1/BCU", RackOneBcu);
+                TestHost.Publish(root + "/rack1/BCU", RackOneBcu);
                 return mqtt.BcuTotal.ContainsKey("rack1");
             }));
-            Publish(root + "/rack2/BCU", RackTwoBcu);
-            Publish(root + "/rack1/BMU", TwoModules);
-            Publish(root + "/rack2/BMU", TwoModules);
+            TestHost.Publish(root + "/rack2/BCU", RackTwoBcu);
+            TestHost.Publish(root + "/rack1/BMU", TwoModules);
+            TestHost.Publish(root + "/rack2/BMU", TwoModules);
             Assert.True(TestHost.WaitFor(() => mqtt.TotalData.Count == 2 && mqtt.BcuTotal.Count == 2));
 
             Assert.Equal("充电", mqtt.BcuTotal["rack1"].nowStatusString);
@@ -40,11 +35,11 @@ namespace BmsHostMonitorNew.Tests
             Assert.Equal(TwoModules, mqtt.subRcvTxt);
             Assert.True(mqtt.isRcv);
 
-            Publish(root + "/rack1/BCU", RackOneBcu.Replace("\"500\"", "\"-500\""));
+            TestHost.Publish(root + "/rack1/BCU", RackOneBcu.Replace("\"500\"", "\"-500\""));
             Assert.True(TestHost.WaitFor(() => mqtt.BcuTotal["rack1"].nowStatusString == "放电"));
 
-            Publish(root + "/rack3/LOG", "{}");
-            Publish(root + "/rack1/BCU", RackOneBcu.Replace("\"500\"", "\"50\""));
+            TestHost.Publish(root + "/rack3/LOG", "{}");
+            TestHost.Publish(root + "/rack1/BCU", RackOneBcu.Replace("\"500\"", "\"50\""));
             Assert.True(TestHost.WaitFor(() => mqtt.BcuTotal["rack1"].nowStatusString == "待机"));
             Assert.False(mqtt.BcuTotal.ContainsKey("rack3"));
             Assert.NotEqual("{}", mqtt.subRcvTxt);

@@ -67,14 +67,17 @@ namespace BmsHostMonitorNew.Tests
         {
             var settings = Properties.Settings.Default;
             string status = null;
-            using (var form = new Form6Setting { eventForm1tgrShowStatus = s => status = s })
+            TestHost.RunSta(() =>
             {
-                form.Show();
-                var boxes = form.Controls[0].Controls.OfType<TextBox>().ToDictionary(b => b.Name);
-                boxes["mqttIPTextBox"].Text = "broker.test";
-                boxes["subTopicTextBox"].Text = "site9";
-                form.Controls[0].Controls.OfType<Button>().Single().PerformClick();
-            }
+                using (var form = new Form6Setting { eventForm1tgrShowStatus = s => status = s })
+                {
+                    form.Show();
+                    var boxes = form.Controls[0].Controls.OfType<TextBox>().ToDictionary(b => b.Name);
+                    boxes["mqttIPTextBox"].Text = "broker.test";
+                    boxes["subTopicTextBox"].Text = "site9";
+                    form.Controls[0].Controls.OfType<Button>().Single().PerformClick();
+                }
+            });
             Assert.NotNull(status);
             settings.Reload();
             Assert.Equal("broker.test", settings.mqttIP);

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
+using Xunit;
 
 namespace BmsHostMonitorNew.Tests
 {
@@ -41,6 +44,72 @@ namespace BmsHostMonitorNew.Tests
             string dir = Path.Combine(Path.GetTempPath(), "bmstest" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
+        }
+
+        public static void Publish(string topic, string json)
+        {
+            Run("mosquitto_pub", "-h localhost -t " + topic + " -m '" + json + "'");
+        }
+
+        /// <summary>
+        /// Starts a capacity server stand-in on the port with the given data rows.
+        /// </summary>
+        public static Process StartCapacityServer(int port, params string[] rows)
+        {
+            string data = Path.Combine(TempDir(), "capdata.csv");
+            File.WriteAllLines(data, rows);
+            var server = Start("python3", "stubs/capserver.py " + data + " " + port);
+            Assert.True(WaitFor(() =>
+            {
+                try { new System.Net.Sockets.TcpClient("localhost", port).Close(); return true; }
+                catch (System.Net.Sockets.SocketException) { return false; }
+            }));
+            return server;
+        }
+
+        static readonly BlockingCollection<Action> uiWork = new BlockingCollection<Action>();
+        static readonly Thread uiThread = StartUiThread();
+
+        /// <summary>
+        /// Mono's WinForms marshals every worker report to the thread that made its first
+        /// control, so all form tests share one STA thread with the context Application.Run would
+        /// give the program's UI thread; Pump lets the forms' workers report back to it.
+        /// </summary>
+        static Thread StartUiThread()
+        {
+            var thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action work in uiWork.GetConsumingEnumerable()) work();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return thread;
+        }
+
+        public static void RunSta(Action body)
+        {
+            Exception failure = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                uiWork.Add(() =>
+                {
+                    try { body(); }
+                    catch (Exception e) { failure = e; }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            if (failure != null) throw new Exception("UI thread failed", failure);
+        }
+
+        public static bool Pump(Func<bool> condition, int milliseconds = 10000)
+        {
+            return WaitFor(() =>
+            {
+                Application.DoEvents();
+                return condition();
+            }, milliseconds);
         }
 
         public static bool WaitFor(Func<bool> condition, int milliseconds = 5000)
