@@ -85,7 +85,8 @@ namespace BmsHostMonitorNew.Tests
 
                     var status = Field<Label>(form, "statusLabel");
                     BmsHost.nowSelectStorage = "rack2";
-                    Assert.True(TestHost.Pump(() => status.Text == "故障"));
+                    TestHost.Pump(() => status.Text == "故障");
+                    Assert.Equal("故障", status.Text);
 
                     play.PerformClick();
                     Assert.False(BmsHost.isComm);
@@ -112,7 +113,8 @@ namespace BmsHostMonitorNew.Tests
                     buttons.Single(b => b.Text == "rack1").PerformClick();
                     Assert.Equal("rack1", BmsHost.nowSelectStorage);
 
-                    Assert.True(TestHost.Pump(() => Field<Label>(form, "DayChargeLabel").Text == 1.5.ToString("N2")));
+                    TestHost.Pump(() => Field<Label>(form, "DayChargeLabel").Text == 1.5.ToString("N2"));
+                    Assert.Equal(1.5.ToString("N2"), Field<Label>(form, "DayChargeLabel").Text);
                     Assert.Equal(0.7.ToString("N2"), Field<Label>(form, "DayDisChargeLabel").Text);
                     Assert.Equal(1.5.ToString("N2"), Field<Label>(form, "MonthChargeLabel").Text);
                     Assert.Equal(812.345.ToString("N1"), Field<Label>(form, "TodayMaxVoltage").Text);

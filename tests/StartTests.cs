@@ -66,6 +66,11 @@ namespace BmsHostMonitorNew.Tests
         public void SettingsScreenSavesWhatIsTyped()
         {
             var settings = Properties.Settings.Default;
+            Assert.Equal("localhost", settings.mqttIP);
+            settings.Save();
+            settings.Reload();
+            Assert.Equal("localhost", settings.mqttIP);
+
             string status = null;
             TestHost.RunSta(() =>
             {
@@ -82,6 +87,7 @@ namespace BmsHostMonitorNew.Tests
             settings.Reload();
             Assert.Equal("broker.test", settings.mqttIP);
             Assert.Equal("site9", settings.subTopic);
+            Assert.Equal("1883", settings.mqttPort);
             settings.Reset();
         }
     }
