@@ -142,10 +142,10 @@ namespace BmsHostMonitorNew
             List<bool> bitList = new List<bool>();
 
             //16进制转化为二进制
-            int num = byte_value;
+            int num = byte_value & 0xFFFF;
             // Only the low 16 bits are read, least significant first, so index 0 is bit 0 and
-            // index 15 is bit 15. Bits above 16 are dropped, and the list always has exactly 16
-            // entries.
+            // index 15 is bit 15. Bits above 16 are dropped, so a word read as a negative signed
+            // register gives its own bits, and the list always has exactly 16 entries.
             for (int j = 0; j < 16; j++)
             {
                 // Taking the remainder and then halving peels off one bit per pass. For example,

@@ -165,10 +165,19 @@ namespace BmsHostMonitorNew
                 + ");";
         }
         public static string sqliteInsertTableText1() { return "INSERT INTO '"; }
-        public static string sqliteInsertTableText2() { return "' VALUES ('"; }
-        public static string sqliteInsertTableText3() { return "', '"; }
-        public static string sqliteInsertTableText4() { return "', '"; }
-        public static string sqliteInsertTableText5() { return "');"; }
+        public static string sqliteInsertTableText2()
+        {
+            return "' VALUES ("
+                + "@datetime, @DetectZeroCount, @Detected, @totalVoltage, @BatteryLoVoltage, @BatteryHiVoltage, @BatteryCurrent, @BatterySOC, "
+                + "@LoStatus, @HiStatus, @LoTS1Temp, @LoTS2Temp, @LoTS3Temp, @HiTS1Temp, @HiTS2Temp, @HiTS3Temp, "
+                + "@FirmwareVersion, @CellVoltage1, @CellVoltage2, @CellVoltage3, @CellVoltage4, @CellVoltage5, @CellVoltage6, @CellVoltage7, "
+                + "@CellVoltage8, @CellVoltage9, @CellVoltage10, @CellVoltage11, @CellVoltage12, @CellVoltage13, @CellVoltage14, @CellVoltage15, "
+                + "@CellVoltage16, @CellVoltage17, @CellVoltage18, @CellVoltage19, @CellVoltage20, @CellVoltage21, @CellVoltage22, @CellVoltage23, "
+                + "@CellVoltage24, @CellVoltage25, @CellVoltage26, @CellVoltage27, @CellVoltage28, @CellVoltage29, @CellVoltage30, @RemainCp, "
+                + "@FullChargeCp, @SoH, @LoVDATemp1, @LoVDATemp2, @LoVDATemp3, @LoVDATemp4, @LoVDATemp5, @LoVDATemp6, "
+                + "@HiVDATemp7, @HiVDATemp8, @HiVDATemp9, @HiVDATemp10, @HiVDATemp11, @HiVDATemp12, @idnum"
+                + ");";
+        }
     }
 }
 

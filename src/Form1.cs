@@ -313,9 +313,9 @@ namespace BmsHostMonitorNew
 
         /// <summary>
         /// Toggles communication. Starting builds a new MQTT client from the saved settings,
-        /// subscribes to every topic below the configured one, and starts the status poll. Any
-        /// connection error is swallowed, so isComm stays false and the button still shows the stop
-        /// image.
+        /// subscribes to every topic below the configured one, and starts the status poll. When the
+        /// broker can't be reached, isComm stays false, the button shows the play image again and
+        /// the status label says so.
         /// </summary>
         private void playButton_Click(object sender, EventArgs e)
         {
@@ -337,7 +337,13 @@ namespace BmsHostMonitorNew
                         BmsHost.mqtt.subTopicOrg = user.subTopic;
 
 
-                        if (BmsHost.mqtt.Conn() != 1) return;
+                        if (BmsHost.mqtt.Conn() != 1)
+                        {
+                            playButton.BackgroundImage = global::BmsHostMonitorNew.Properties.Resources.play_button;
+                            playButton.BackColor = Color.LimeGreen;
+                            showStatusMsg("MQTT 연결 실패");
+                            return;
+                        }
                         BmsHost.isComm = true;
                         mqttChkBackground.RunWorkerAsync();
                     }
@@ -602,10 +608,11 @@ namespace BmsHostMonitorNew
         /// Restarting the worker from its own completion handler turns it into a loop: each pass
         /// sleeps one second in DoWork, writes one snapshot, completes, and is started again here.
         /// It keeps running even while communication is stopped, because DoWork simply returns
-        /// early then.
+        /// early then. A pass that failed is logged before the next one starts.
         /// </summary>
         private void StorageSelectBackground_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) BmsHost.log.Error(e.Error);
             StorageSelectBackground.RunWorkerAsync();
         }
 
@@ -630,7 +637,7 @@ namespace BmsHostMonitorNew
         {
             if (e.Button == MouseButtons.Left)
             {
-                mouseOffset = new Point(-e.X + SystemInformation.FrameBorderSize.Width, -e.Y - SystemInformation.FrameBorderSize.Height);
+                mouseOffset = new Point(Left - MousePosition.X, Top - MousePosition.Y);
             }
         }
         private void dragForm_MouseMove(object sender, MouseEventArgs e)

@@ -37,9 +37,9 @@ namespace BmsHostMonitorNew {
         {
             var nowTime = DateTime.Now;
 
-            // Runs once, on the first refresh that finds communication up: it loads capacity data
-            // straight away and starts the tick counter. firstClick is never reset, so a later
-            // reconnect does not repeat this.
+            // Runs on the first refresh that finds communication up: it loads capacity data
+            // straight away and starts the tick counter. firstClick is set again when
+            // communication goes down, so a reconnect repeats this.
             if (BmsHost.isComm && firstClick)
             {
                 BmsHost.scApi.GetCapData(BmsHost.mqtt.subTopicOrg, nowTime);
@@ -52,6 +52,7 @@ namespace BmsHostMonitorNew {
             if (!BmsHost.isComm)
             {
                 timer1.Stop();
+                firstClick = true;
             }
             else
             {
@@ -84,12 +85,10 @@ namespace BmsHostMonitorNew {
                 return;
             }
 
-            // Buttons are rebuilt only when the number of storage keys changes. storageList still
-            // holds keys that already have a button, so an existing key never gets a second one.
+            // Buttons are added only when the number of storage keys changes. storageList holds
+            // keys that already have a button, so an existing key never gets a second one.
             if (storageBtn.Count != BmsHost.mqtt.TotalData.Count)
             {
-                storageBtn = new List<Button>();
-
                 // Keys are taken in descending order. Each button docks left, so the order on
                 // screen follows from this sort.
                 var sList = from e in BmsHost.mqtt.TotalData.Keys orderby (e) descending select e;
@@ -223,14 +222,13 @@ namespace BmsHostMonitorNew {
                     pSoc = maxSOC / BmsHost.mqtt.BcuTotal.Count;
 
                 // 그래프
-                SOCWidth.Value = Convert.ToInt16(pSoc);
+                SOCWidth.Value = Math.Max(SOCWidth.Minimum, Math.Min(SOCWidth.Maximum, Convert.ToInt16(pSoc)));
                 TotalSocLabel.Text = pSoc.ToString("00") + "%";
 
                 // 총전압
                 double pV = 0;
                 if (BmsHost.mqtt.BcuTotal.Count > 0)
                     pV = maxVType / BmsHost.mqtt.BcuTotal.Count;
-                pV = 54560;
                 CapType = (CapType * pV) / 1000000;
 
                 // 남은용량
@@ -261,9 +259,11 @@ namespace BmsHostMonitorNew {
                 dt.Columns.Add("상태");
 
                 var my_keys = from k in BmsHost.mqtt.TotalData[nowSelect].Keys orderby k select k;
-                // Old rows are removed first, so each refresh shows exactly one row per module
-                // key.
+                // Old rows are removed and disposed first, so each refresh shows exactly one row
+                // per module key and frees the old rows' handles.
+                var oldRows = LoPanel.Controls.Cast<Control>().ToList();
                 LoPanel.Controls.Clear();
+                oldRows.ForEach(row => row.Dispose());
                 foreach (var key in my_keys)
                 {
                     var dRow = dt.NewRow();
@@ -287,7 +287,7 @@ namespace BmsHostMonitorNew {
                     // colours the row light blue.
                     if (BmsHost.mqtt.TotalData[nowSelect][key].LoStatus == "0x05" || BmsHost.mqtt.TotalData[nowSelect][key].LoStatus == "05") //"Error"
                     {
-                        clr = "Grey";
+                        clr = "Gray";
                     }
                     else
                     {
@@ -314,15 +314,15 @@ namespace BmsHostMonitorNew {
             LoPanel.Controls.Add(panel);
             panel.Dock = DockStyle.Bottom;
             panel.Height = 40;
+            panel.BackColor = System.Drawing.Color.FromName(backcolor);
 
-            List<string> addList = new List<string>() { nowcell, currentcap, maxD, backcolor };
+            List<string> addList = new List<string>() { nowcell, currentcap, maxD };
 
             foreach (var add in addList)
             {
                 Label lb = new Label();
                 lb.Text = add;
-                // Every label docks right, so the first text added ends up rightmost. The colour
-                // name passed in is shown as the fourth label's text.
+                // Every label docks right, so the first text added ends up rightmost.
                 lb.Dock = DockStyle.Right;
                 lb.Size = new System.Drawing.Size(130, 30);
                 panel.Controls.Add(lb);

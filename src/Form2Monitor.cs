@@ -358,15 +358,12 @@ namespace BmsHostMonitorNew
                 lblCurrent.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].BatteryCurrent.ToString();
                 lblFullChargeCap.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].FullChargeCp.ToString();
                 lblRemainCap.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].RemainCp.ToString();
-                // ProgressBar.Value throws if the number falls outside the bar's Minimum..Maximum
-                // range, and Convert.ToInt16 throws beyond the short range. Either one aborts the
-                // pass, so the SoC text, SoH and every later field stay stale for that tick.
-                pbSoc.Value = Convert.ToInt16(BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].BatterySOC);
+                // The bar shows the value held to its Minimum..Maximum range, so a reading outside
+                // it does not end the pass. Convert.ToInt16 still throws beyond the short range.
+                pbSoc.Value = Math.Max(pbSoc.Minimum, Math.Min(pbSoc.Maximum, Convert.ToInt16(BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].BatterySOC)));
                 lblSoc.Text = "ⓀK" + BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].BatterySOC + "K%";
-                // The same range rule applies here. An SoH outside the bar's range also leaves the
-                // temperatures, status words, cell voltages and fault colours unchanged for this
-                // pass.
-                pbSoh.Value = Convert.ToInt16(BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].SoH);
+                // The same range rule applies here.
+                pbSoh.Value = Math.Max(pbSoh.Minimum, Math.Min(pbSoh.Maximum, Convert.ToInt16(BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].SoH)));
                 lblSoh.Text = "ⓀK" + BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].SoH + "K%";
 
                 lblLoTs1.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoTs1Temperature.ToString();
@@ -479,8 +476,9 @@ namespace BmsHostMonitorNew
         }
 
         /// <summary>
-        /// Restarting here keeps the loop going. RunWorkerAsync is called only after completion,
-        /// when the worker is no longer busy, so it does not throw for an overlapping run.
+        /// Restarting here keeps the loop going while the form lives; once it is closed and
+        /// disposed the loop ends. RunWorkerAsync is called only after completion, when the worker
+        /// is no longer busy, so it does not throw for an overlapping run.
         /// </summary>
         private void bgwMonitor_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
@@ -488,7 +486,7 @@ namespace BmsHostMonitorNew
             // about 10 per second, or roughly 600 per minute. The time UpdateDisplay takes lowers
             // the rate.
             this.refreshCount++;
-            bgwMonitor.RunWorkerAsync();
+            if (!IsDisposed) bgwMonitor.RunWorkerAsync();
         }
 
         /// <summary>

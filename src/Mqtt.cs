@@ -73,7 +73,7 @@ namespace BmsHostMonitorNew
         {
             try
             {
-                client = new MqttClient(_brokerip);
+                client = new MqttClient(_brokerip, Convert.ToInt32(_brokerport), false, null, null, MqttSslProtocols.None);
 
                 client.MqttMsgPublishReceived += Client_MqttMsgPublishReceived;
                 client.MqttMsgSubscribed += Client_MqttMsgSubscribed;
@@ -105,69 +105,80 @@ namespace BmsHostMonitorNew
 
         private void Client_MqttMsgPublishReceived(object sender, MqttMsgPublishEventArgs e)
         {
-
-            string str = Encoding.UTF8.GetString(e.Message);
-
-            string[] strarr = e.Topic.Split('/');
-            BcuPara _sub_cs = new BcuPara();
-            Dictionary<string, BmsPara> _sub_data = new Dictionary<string, BmsPara>();
-            if (strarr[2] == BmsConstValueClass.cTopicTypeBCU)
+            // A topic with fewer than three levels or a payload that is not the expected JSON is
+            // logged and dropped; an exception here would end the client's receive thread.
+            try
             {
-                _sub_cs = JsonConvert.DeserializeObject<BcuPara>(str);
-                if (!BcuTotal.ContainsKey(strarr[1])) BcuTotal.TryAdd(strarr[1], _sub_cs);
-                else BcuTotal[strarr[1]] = _sub_cs;
-                int volt = 0;
-                foreach (string key in BcuTotal.Keys)
+
+                string str = Encoding.UTF8.GetString(e.Message);
+
+                string[] strarr = e.Topic.Split('/');
+                BcuPara _sub_cs = new BcuPara();
+                Dictionary<string, BmsPara> _sub_data = new Dictionary<string, BmsPara>();
+                if (strarr[2] == BmsConstValueClass.cTopicTypeBCU)
                 {
-                    volt = Convert.ToInt32(BcuTotal[key].BatteryCurrent);
-                    if (BcuTotal[key].LoStatus1 != "Null" && BcuTotal[key].LoStatus1 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].LoStatus2 != "Null" && BcuTotal[key].LoStatus2 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].LoStatus3 != "Null" && BcuTotal[key].LoStatus3 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].LoStatus4 != "Null" && BcuTotal[key].LoStatus4 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].LoStatus5 != "Null" && BcuTotal[key].LoStatus5 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].LoStatus6 != "Null" && BcuTotal[key].LoStatus6 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].HiStatus1 != "Null" && BcuTotal[key].HiStatus1 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].HiStatus2 != "Null" && BcuTotal[key].HiStatus2 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].HiStatus3 != "Null" && BcuTotal[key].HiStatus3 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
+                    _sub_cs = JsonConvert.DeserializeObject<BcuPara>(str);
+                    if (!BcuTotal.ContainsKey(strarr[1])) BcuTotal.TryAdd(strarr[1], _sub_cs);
+                    else BcuTotal[strarr[1]] = _sub_cs;
+                    int volt = 0;
+                    foreach (string key in BcuTotal.Keys)
+                    {
+                        // A current that can't be read counts as 0, so one storage's message can't
+                        // stop the status of the others.
+                        int.TryParse(BcuTotal[key].BatteryCurrent, out volt);
+                        if (BcuTotal[key].LoStatus1 != "Null" && BcuTotal[key].LoStatus1 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].LoStatus2 != "Null" && BcuTotal[key].LoStatus2 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].LoStatus3 != "Null" && BcuTotal[key].LoStatus3 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].LoStatus4 != "Null" && BcuTotal[key].LoStatus4 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].LoStatus5 != "Null" && BcuTotal[key].LoStatus5 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].LoStatus6 != "Null" && BcuTotal[key].LoStatus6 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].HiStatus1 != "Null" && BcuTotal[key].HiStatus1 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].HiStatus2 != "Null" && BcuTotal[key].HiStatus2 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].HiStatus3 != "Null" && BcuTotal[key].HiStatus3 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
 
-                    else if (BcuTotal[key].HiStatus4 != "Null" && BcuTotal[key].HiStatus4 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].HiStatus5 != "Null" && BcuTotal[key].HiStatus5 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
-                    else if (BcuTotal[key].HiStatus6 != "Null" && BcuTotal[key].HiStatus6 != "Normal")
-                        BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].HiStatus4 != "Null" && BcuTotal[key].HiStatus4 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].HiStatus5 != "Null" && BcuTotal[key].HiStatus5 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
+                        else if (BcuTotal[key].HiStatus6 != "Null" && BcuTotal[key].HiStatus6 != "Normal")
+                            BcuTotal[key].nowStatusString = "故障";
 
-                    else if (volt < 100 && volt > -100)
-                        BcuTotal[key].nowStatusString = "待机";
-                    else if (volt < -100)
-                        BcuTotal[key].nowStatusString = "放电";
-                    else if (volt > 100)
-                        BcuTotal[key].nowStatusString = "充电";
+                        else if (volt < 100 && volt > -100)
+                            BcuTotal[key].nowStatusString = "待机";
+                        else if (volt <= -100)
+                            BcuTotal[key].nowStatusString = "放电";
+                        else if (volt >= 100)
+                            BcuTotal[key].nowStatusString = "充电";
+                    }
+
                 }
+                else if (strarr[2] == BmsConstValueClass.cTopicTypeBcuBmuMeasure)
+                {
+                    _sub_data = new Dictionary<string, BmsPara>(JsonConvert.DeserializeObject<Dictionary<string, BmsPara>>(str));
+                    if (!TotalData.ContainsKey(strarr[1])) TotalData.TryAdd(strarr[1], _sub_data);
+                    else TotalData[strarr[1]] = _sub_data;
 
+                }
+                else
+                {
+                    return;
+                }
+                _isRcv = true;
+                _sub_TopicRcvTxt = str;
             }
-            else if (strarr[2] == BmsConstValueClass.cTopicTypeBcuBmuMeasure)
+            catch (Exception ex)
             {
-                _sub_data = new Dictionary<string, BmsPara>(JsonConvert.DeserializeObject<Dictionary<string, BmsPara>>(str));
-                if (!TotalData.ContainsKey(strarr[1])) TotalData.TryAdd(strarr[1], _sub_data);
-                else TotalData[strarr[1]] = _sub_data;
-
+                BmsHost.log.Warn(ex);
             }
-            else
-            {
-                return;
-            }
-            _isRcv = true;
-            _sub_TopicRcvTxt = str;
         }
         #endregion
 

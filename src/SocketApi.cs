@@ -52,7 +52,7 @@ namespace BmsHostMonitorNew
                 getCapdata = new capData();
                 Stopwatch sw = Stopwatch.StartNew();
                 sw.Start();
-                Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                using Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
                 // If no reply arrives within 10 s, Receive throws, the catch runs and the call
                 // returns false.
@@ -117,7 +117,7 @@ namespace BmsHostMonitorNew
                 // Uses local system time for the request timestamp.
                 DateTime dt = DateTime.Now;
                 getCapdata = new capData();
-                Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                using Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
                 socket.ReceiveTimeout = 1000;
                 socket.SendTimeout = 1000;

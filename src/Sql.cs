@@ -228,8 +228,9 @@ namespace BmsHostMonitorNew
             }
         }
         /// <summary>
-        /// Opens a fresh connection only to see whether the server accepts it. Neither ConnStatus
-        /// nor Status changes, so a successful test does not mark this instance as connected.
+        /// Opens a fresh connection only to see whether the server accepts it, and closes it
+        /// again. Neither ConnStatus nor Status changes, so a successful test does not mark this
+        /// instance as connected.
         /// </summary>
         public bool ConnTest()
         {
@@ -243,6 +244,7 @@ namespace BmsHostMonitorNew
                     _conn.Close();
 
                 _conn.Open();
+                _conn.Close();
                 return true;
 
             }
@@ -374,6 +376,7 @@ namespace BmsHostMonitorNew
 
             catch (Exception ex)
             {
+                _conn.Close();
                 return null;
             }
         }
@@ -406,6 +409,7 @@ namespace BmsHostMonitorNew
 
             catch (Exception ex)
             {
+                _conn.Close();
                 return null;
             }
         }

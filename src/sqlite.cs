@@ -189,6 +189,7 @@ namespace BMSHostMonitorNew
                 SQLiteConnection conn = OpenConnection(database);
                 //创建命令
                 string nQry = "select * from " + "\"" + dtName.Replace("\"", "\"\"") + "\"" + " limit 0,1";
+                using (conn)
                 using (SQLiteCommand command = new SQLiteCommand(nQry, conn))
                 {
                     //创建reader

@@ -84,7 +84,7 @@ namespace BMSHostMonitorNew
             }
             catch (Exception ex)
             {
-                ex.ToString();
+                BmsHost.log.Error(ex);
                 return false;
             }
         }
@@ -95,7 +95,7 @@ namespace BMSHostMonitorNew
             try
             {
                 //테이블 생성 쿼리
-                string strSqlComm = Encode.sqliteCreateTableText1() + storage + Encode.sqliteCreateTableText2();
+                string strSqlComm = Encode.sqliteCreateTableText1() + storage.Replace("'", "''") + Encode.sqliteCreateTableText2();
 
                 //테이블 생성
                 sqliteDb.Execute(strSqlComm);
@@ -121,66 +121,20 @@ namespace BMSHostMonitorNew
 
             try
             {
-                string strSqlComm = Encode.sqliteInsertTableText1() + storage + Encode.sqliteInsertTableText2() + tmp.datetime + Encode.sqliteInsertTableText3() +
-                                        tmp.DetectZeroCount + Encode.sqliteInsertTableText3() +
-                                        tmp.Detected + Encode.sqliteInsertTableText3() +
-                                        tmp.totalVoltage + Encode.sqliteInsertTableText3() +
-                                        tmp.BatteryLoVoltage + Encode.sqliteInsertTableText4() + tmp.BatteryHiVoltage + Encode.sqliteInsertTableText3() +
-                                        tmp.BatteryCurrent + Encode.sqliteInsertTableText3() +
-                                        tmp.BatterySOC + Encode.sqliteInsertTableText3() +
-                                        tmp.LoStatus + Encode.sqliteInsertTableText4() + tmp.HiStatus + Encode.sqliteInsertTableText3() +
-                                        tmp.LoTS1Temp + Encode.sqliteInsertTableText3() +
-                                        tmp.LoTS2Temp + Encode.sqliteInsertTableText3() +
-                                        tmp.LoTS3Temp + Encode.sqliteInsertTableText3() +
-                                        tmp.HiTS1Temp + Encode.sqliteInsertTableText3() +
-                                        tmp.HiTS2Temp + Encode.sqliteInsertTableText3() +
-                                        tmp.HiTS3Temp + Encode.sqliteInsertTableText4() + tmp.FirmwareVersion + Encode.sqliteInsertTableText4() +
-                                        tmp.CellVoltage1 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage2 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage3 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage4 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage5 + Encode.sqliteInsertTableText4() + tmp.CellVoltage6 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage7 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage8 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage9 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage10 + Encode.sqliteInsertTableText4() + tmp.CellVoltage11 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage12 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage13 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage14 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage15 + Encode.sqliteInsertTableText4() + tmp.CellVoltage16 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage17 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage18 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage19 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage20 + Encode.sqliteInsertTableText4() + tmp.CellVoltage21 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage22 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage23 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage24 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage25 + Encode.sqliteInsertTableText4() + tmp.CellVoltage26 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage27 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage28 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage29 + Encode.sqliteInsertTableText3() +
-                                        tmp.CellVoltage30 + Encode.sqliteInsertTableText4() + 
-                                        tmp.RemainCp + Encode.sqliteInsertTableText3() +
-                                        tmp.FullChargeCp + Encode.sqliteInsertTableText3() +
-                                        tmp.SoH + Encode.sqliteInsertTableText4() +
-                                        tmp.LoVDATemp1 + Encode.sqliteInsertTableText3() +
-                                        tmp.LoVDATemp2 + Encode.sqliteInsertTableText3() +
-                                        tmp.LoVDATemp3 + Encode.sqliteInsertTableText3() +
-                                        tmp.LoVDATemp4 + Encode.sqliteInsertTableText3() +
-                                        tmp.LoVDATemp5 + Encode.sqliteInsertTableText3() +
-                                        tmp.LoVDATemp6 + Encode.sqliteInsertTableText4() + tmp.HiVDATemp7 + Encode.sqliteInsertTableText3() +
-                                        tmp.HiVDATemp8 + Encode.sqliteInsertTableText3() +
-                                        tmp.HiVDATemp9 + Encode.sqliteInsertTableText3() +
-                                        tmp.HiVDATemp10 + Encode.sqliteInsertTableText3() +
-                                        tmp.HiVDATemp11 + Encode.sqliteInsertTableText3() +
-                                        tmp.HiVDATemp12 + Encode.sqliteInsertTableText4() + idnumStr + Encode.sqliteInsertTableText5();
+                // The readings and the id go in as parameters, and a quote in the storage name is
+                // doubled, so values with quotes or SQL text are stored as they are.
+                string strSqlComm = Encode.sqliteInsertTableText1() + storage.Replace("'", "''") + Encode.sqliteInsertTableText2();
+                DynamicParameters args = new DynamicParameters(tmp);
+                args.Add("idnum", idnumStr);
 
-                sqliteDb.Execute(strSqlComm);
+                sqliteDb.Execute(strSqlComm, args);
+                sqliteDb.Close();
                 return true;
             }
             catch (Exception ex)
             {
                 BmsHost.log.Error(ex.ToString());
+                sqliteDb.Close();
                 return false;
             }
         }
@@ -207,6 +161,7 @@ namespace BMSHostMonitorNew
             catch (Exception ex)
             {
                 BmsHost.log.Warn(ex.ToString());
+                sqliteDb?.Close();
                 return null;
             }
         }

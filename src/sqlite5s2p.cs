@@ -229,11 +229,13 @@ namespace BMSHostMonitorNew
                                 + @"@CellVoltage5"
                                 + $@"); ";
                 conn.Execute(sqlquery, tmp);
+                conn.Close();
 
                 return true;
             }catch(Exception e)
             {
                 BmsHost.log.Error(e.ToString());
+                conn.Close();
                 return false;
             }
         }
@@ -263,6 +265,7 @@ namespace BMSHostMonitorNew
             catch (Exception e)
             {
                 BmsHost.log.Warn(e.ToString());
+                conn?.Close();
                 return null;
             }
         }

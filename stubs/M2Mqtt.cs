@@ -1,10 +1,12 @@
 // Stand-in for the M2Mqtt package (uPLibrary.Networking.M2Mqtt), which no registry here serves:
-// a small MQTT 3.1.1 client over TCP with only the members this program calls. It connects with
-// user and password, subscribes, receives QoS 0 PUBLISH packets and notices a closed connection.
+// a small MQTT 3.1.1 client over TCP with only the members this program calls. It connects to the
+// given port with user and password, subscribes, receives QoS 0 PUBLISH packets and notices a
+// closed connection.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using uPLibrary.Networking.M2Mqtt.Messages;
@@ -27,6 +29,8 @@ namespace uPLibrary.Networking.M2Mqtt.Messages
 
 namespace uPLibrary.Networking.M2Mqtt
 {
+    public enum MqttSslProtocols { None }
+
     public class MqttClient
     {
         private readonly string host;
@@ -41,9 +45,10 @@ namespace uPLibrary.Networking.M2Mqtt
 
         public bool IsConnected { get; private set; }
 
-        public MqttClient(string brokerHostName) : this(brokerHostName, 1883) { }
-
-        public MqttClient(string brokerHostName, int brokerPort)
+        /// <summary>
+        /// Plain TCP only: secure, the certificates and the TLS protocol are not used here.
+        /// </summary>
+        public MqttClient(string brokerHostName, int brokerPort, bool secure, X509Certificate caCert, X509Certificate clientCert, MqttSslProtocols sslProtocol)
         {
             host = brokerHostName;
             port = brokerPort;

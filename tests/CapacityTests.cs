@@ -35,6 +35,9 @@ namespace BmsHostMonitorNew.Tests
             Assert.True(api.GetCapData("siteB", asked));
             Assert.Equal("40", api.getCapacity.MonthChargeCap);
             Assert.Equal("10", api.getCapacity.HourDisChargeCap);
+            Assert.True(api.GetCapData("siteA"));
+            System.Threading.Thread.Sleep(300);
+            Assert.Equal(0, TestHost.HeldAfterServerClosed(18897));
 
             var closed = new SocketApi("", 18896);
             Assert.False(closed.GetCapData("siteA", asked));

@@ -40,6 +40,11 @@ namespace BmsHostMonitorNew.Tests
             Assert.True(module.HiOC);
             Assert.True(module.HiCUV);
             Assert.False(module.HiCOV);
+
+            var negative = new BmsPara { LoStatus = "-28672" };
+            Assert.True(negative.LoOC);
+            Assert.True(negative.LoCHG);
+            Assert.False(negative.LoDSG);
         }
     }
 }

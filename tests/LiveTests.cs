@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -51,9 +50,20 @@ namespace BmsHostMonitorNew.Tests
             Assert.True(TestHost.WaitFor(() => mqtt.TotalData.Count == 2 && mqtt.BcuTotal.Count == 2));
         }
 
+        /// <summary>
+        /// Reads the day's file through a store of its own, since BmsHost.sql belongs to the
+        /// storage worker's thread.
+        /// </summary>
+        static System.Data.DataTable Stored(string query)
+        {
+            var reader = new BMSHostMonitorNew.sqlite22s2p();
+            reader.CreateDb(BmsHost.logPath + "bms.sqlite");
+            return reader.GetDataTable(query);
+        }
+
         static int StoredRows(string storage)
         {
-            var table = BmsHost.sql.GetDataTable("SELECT * FROM '" + storage + "'");
+            var table = Stored("SELECT * FROM '" + storage + "'");
             return table == null ? 0 : table.Rows.Count;
         }
 
@@ -72,6 +82,8 @@ namespace BmsHostMonitorNew.Tests
                     settings.mqttIP = "127.0.0.2";
                     play.PerformClick();
                     Assert.False(BmsHost.isComm);
+                    Assert.Equal(System.Drawing.Color.LimeGreen, play.BackColor);
+                    Assert.Equal("MQTT 연결 실패", Field<Label>(form, "statusLabel").Text);
 
                     settings.mqttIP = "localhost";
                     play.PerformClick();
@@ -79,7 +91,7 @@ namespace BmsHostMonitorNew.Tests
                     PublishTwoStorages(BmsHost.mqtt);
 
                     Assert.True(TestHost.Pump(() => StoredRows("rack1") >= 4 && StoredRows("rack2") >= 4));
-                    var rows = BmsHost.sql.GetDataTable("SELECT * FROM 'rack2' WHERE idnum = '2'");
+                    var rows = Stored("SELECT * FROM 'rack2' WHERE idnum = '2'");
                     Assert.Equal("52500", rows.Rows[0]["totalVoltage"]);
                     Assert.Equal("05", rows.Rows[0]["LoStatus"]);
 
@@ -122,7 +134,7 @@ namespace BmsHostMonitorNew.Tests
                     Assert.Equal((600 * 0.812345).ToString("N1"), Field<Label>(form, "TodaySocLabel").Text);
                     Assert.Equal("80%", Field<Label>(form, "TotalSocLabel").Text);
                     Assert.Equal(80, Field<ProgressBar>(form, "SOCWidth").Value);
-                    Assert.Equal((900 * 54560 / 1000000.0).ToString("N1"), Field<Label>(form, "TotalRemainCap").Text);
+                    Assert.Equal((900 * (812345 + 800000) / 2 / 1000000.0).ToString("N1"), Field<Label>(form, "TotalRemainCap").Text);
                     Assert.Equal(5.2.ToString("N1"), Field<Label>(form, "RealTotalElectricity").Text);
 
                     var modules = Field<Panel>(form, "LoPanel").Controls.OfType<Panel>().ToList();
@@ -130,8 +142,17 @@ namespace BmsHostMonitorNew.Tests
                     var texts = modules.SelectMany(p => p.Controls.OfType<Label>().Select(l => l.Text)).ToList();
                     Assert.Contains(52.5.ToString("N2") + "V", texts);
                     Assert.Contains(25.1.ToString("N1") + "℃", texts);
-                    Assert.Contains("Grey", texts);
-                    Assert.Contains("LightBlue", texts);
+                    Assert.Equal(new[] { "Gray", "LightBlue" }, modules.Select(p => p.BackColor.Name).OrderBy(n => n));
+
+                    var rows = Field<Panel>(form, "LoPanel").Controls;
+                    Assert.True(TestHost.Pump(() => !rows.Contains(modules[0])));
+                    Assert.True(modules.All(p => p.IsDisposed));
+
+                    var timer = Field<Timer>(form, "timer1");
+                    BmsHost.isComm = false;
+                    Assert.True(TestHost.Pump(() => !timer.Enabled));
+                    BmsHost.isComm = true;
+                    Assert.True(TestHost.Pump(() => timer.Enabled));
                 }
                 BmsHost.isComm = false;
                 BmsHost.mqtt.client.Disconnect();

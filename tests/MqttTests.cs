@@ -16,6 +16,7 @@ namespace BmsHostMonitorNew.Tests
         public void ReceivesBcuAndBmuMessagesOfTwoStoragesAndSetsTheirStatus()
         {
             string root = "bmstest" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Assert.Equal(-1, new Mqtt("localhost", "18830", "tester", "") { subTopic = root + "/#" }.Conn());
             var mqtt = new Mqtt("localhost", "1883", "tester", "") { subTopic = root + "/#", subTopicOrg = root };
             Assert.Equal(1, mqtt.Conn());
             Assert.True(TestHost.WaitFor(() =>
@@ -39,6 +40,8 @@ namespace BmsHostMonitorNew.Tests
             Assert.True(TestHost.WaitFor(() => mqtt.BcuTotal["rack1"].nowStatusString == "放电"));
 
             TestHost.Publish(root + "/rack3/LOG", "{}");
+            TestHost.Publish(root + "/rack3", "{}");
+            TestHost.Publish(root + "/rack3/BCU", "{");
             TestHost.Publish(root + "/rack1/BCU", RackOneBcu.Replace("\"500\"", "\"50\""));
             Assert.True(TestHost.WaitFor(() => mqtt.BcuTotal["rack1"].nowStatusString == "待机"));
             Assert.False(mqtt.BcuTotal.ContainsKey("rack3"));

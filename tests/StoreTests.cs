@@ -24,6 +24,11 @@ namespace BmsHostMonitorNew.Tests
             store.storageExist.Add("rackA");
             Assert.True(store.wrt2sql("rackA", "1", new sqlite22s2p.BatteryFormat { datetime = "t1", BatterySOC = "85", CellVoltage30 = "3301", HiVDATemp12 = "25" }));
             Assert.True(store.wrt2sql("rackA", "2", new sqlite22s2p.BatteryFormat { datetime = "t1", BatterySOC = "80", FirmwareVersion = "7" }));
+            Assert.Equal(0, TestHost.OpenHandles(store.dbName));
+
+            Assert.True(store.CreateStorageTable("rack 'B'"));
+            Assert.True(store.wrt2sql("rack 'B'", "1", new sqlite22s2p.BatteryFormat { datetime = "t1", FirmwareVersion = "V1.2 'beta'" }));
+            Assert.Equal("V1.2 'beta'", store.GetDataTable("SELECT * FROM 'rack ''B'''").Rows[0]["FirmwareVersion"]);
 
             var table = store.GetDataTable("SELECT * FROM 'rackA' ORDER BY idnum");
             Assert.Equal(63, table.Columns.Count);
@@ -43,6 +48,7 @@ namespace BmsHostMonitorNew.Tests
             Assert.True(history.CreateDb());
             Assert.True(history.wrt2sql(1, new sqlite5s2p.BatteryFormat { datetime = "t1", BatteryVoltage = "52000", CellVoltage5 = "3300" }));
             Assert.True(history.wrt2sql(2, new sqlite5s2p.BatteryFormat { datetime = "t1", BatteryVoltage = "51000" }));
+            Assert.Equal(0, TestHost.OpenHandles(BmsHost.nowLogSqlDbPathName));
 
             var first = history.GetDataTable("SELECT * FROM BatCharge1");
             Assert.Equal(1, first.Rows.Count);

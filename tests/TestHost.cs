@@ -2,6 +2,9 @@ using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -110,6 +113,34 @@ namespace BmsHostMonitorNew.Tests
                 Application.DoEvents();
                 return condition();
             }, milliseconds);
+        }
+
+        [DllImport("libc")]
+        static extern int readlink(string path, byte[] buffer, int size);
+
+        /// <summary>
+        /// How many descriptors of this process have the file open.
+        /// </summary>
+        public static int OpenHandles(string file)
+        {
+            var buffer = new byte[4096];
+            string target = Path.GetFullPath(file);
+            return Directory.GetFiles("/proc/self/fd").Count(fd =>
+            {
+                int n = readlink(fd, buffer, buffer.Length);
+                return n > 0 && Encoding.UTF8.GetString(buffer, 0, n) == target;
+            });
+        }
+
+        /// <summary>
+        /// How many TCP connections to the port the server has closed while this side still holds
+        /// them open (CLOSE_WAIT in /proc/net/tcp).
+        /// </summary>
+        public static int HeldAfterServerClosed(int port)
+        {
+            return File.ReadAllLines("/proc/net/tcp").Skip(1)
+                .Select(line => line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                .Count(f => f[2].EndsWith(":" + port.ToString("X4")) && f[3] == "08");
         }
 
         public static bool WaitFor(Func<bool> condition, int milliseconds = 5000)
