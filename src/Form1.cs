@@ -83,7 +83,7 @@ namespace BmsHostMonitorNew
         /// Wired to the exit button: saves user settings first, because Environment.Exit ends the
         /// process without the normal form closing path.
         /// </summary>
-        private void MiniSizeButton_Click(object sender, EventArgs e)
+        private void exitButton_Click(object sender, EventArgs e)
         {
             user.Save();
             Environment.Exit(0);
@@ -92,7 +92,7 @@ namespace BmsHostMonitorNew
         /// <summary>
         /// Wired to the minimize button.
         /// </summary>
-        private void CloseButton_Click(object sender, EventArgs e)
+        private void minimizeButton_Click(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Minimized;
         }
@@ -384,7 +384,7 @@ namespace BmsHostMonitorNew
         /// Only switches the mode label; the play button creates an MQTT client only in CONNECTIN
         /// mode.
         /// </summary>
-        private void switchButton_Click(object sender, EventArgs e)
+        private void switchModeMenuItem_Click(object sender, EventArgs e)
         {
             BmsHost.CommMode = "CONNECTOUT";
             modeLabel.Text = "CONNECTOUT";
@@ -399,7 +399,7 @@ namespace BmsHostMonitorNew
         /// CurrentForm holds the number of the screen on display, and each handler returns early
         /// when that screen is already open, which avoids re-adding the same form.
         /// </summary>
-        private void RecordButton_Click(object sender, EventArgs e)
+        private void chartButton_Click(object sender, EventArgs e)
         {
             if (CurrentForm == 3) return;
 
@@ -420,7 +420,7 @@ namespace BmsHostMonitorNew
             showStatusMsg("이전 기록 검색");
         }
 
-        private void EWELCButton_Click(object sender, EventArgs e)
+        private void analysisButton_Click(object sender, EventArgs e)
         {
             if (CurrentForm == 5) return;
 
@@ -440,7 +440,7 @@ namespace BmsHostMonitorNew
             showStatusMsg("기기 설정");
         }
 
-        private void homeButton_Click(object sender, EventArgs e)
+        private void listButton_Click(object sender, EventArgs e)
         {
             if (CurrentForm == 21) return;
 
@@ -450,7 +450,7 @@ namespace BmsHostMonitorNew
             showStatusMsg("리스트 현황");
         }
 
-        private void 일반모드ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void normalModeMenuItem_Click(object sender, EventArgs e)
         {
             BmsHost.CommMode = "CONNECTIN";
             modeLabel.Text = "CONNECTIN";
@@ -600,7 +600,7 @@ namespace BmsHostMonitorNew
 
         }
 
-        private void _500을기다림_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        private void StorageSelectBackground_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
         }
 
@@ -616,7 +616,7 @@ namespace BmsHostMonitorNew
             StorageSelectBackground.RunWorkerAsync();
         }
 
-        private void 제조사ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void makerButton_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("https://www.manufacturer.example/"); // This code opens the link in the user's default browser
         }
@@ -800,7 +800,7 @@ namespace BmsHostMonitorNew
             this.minimizeButton.Size = new System.Drawing.Size(35, 35);
             this.minimizeButton.TabIndex = 2;
             this.minimizeButton.UseVisualStyleBackColor = false;
-            this.minimizeButton.Click += new System.EventHandler(this.CloseButton_Click);
+            this.minimizeButton.Click += new System.EventHandler(this.minimizeButton_Click);
             // 
             // playButton
             // 
@@ -857,7 +857,7 @@ namespace BmsHostMonitorNew
             this.normalModeMenuItem.Name = "normalModeMenuItem";
             this.normalModeMenuItem.Size = new System.Drawing.Size(209, 38);
             this.normalModeMenuItem.Text = "일반 모드";
-            this.normalModeMenuItem.Click += new System.EventHandler(this.일반모드ToolStripMenuItem_Click);
+            this.normalModeMenuItem.Click += new System.EventHandler(this.normalModeMenuItem_Click);
             // 
             // switchModeMenuItem
             // 
@@ -865,7 +865,7 @@ namespace BmsHostMonitorNew
             this.switchModeMenuItem.Name = "switchModeMenuItem";
             this.switchModeMenuItem.Size = new System.Drawing.Size(209, 38);
             this.switchModeMenuItem.Text = "미묘모듈 모드";
-            this.switchModeMenuItem.Click += new System.EventHandler(this.switchButton_Click);
+            this.switchModeMenuItem.Click += new System.EventHandler(this.switchModeMenuItem_Click);
             // 
             // batteryTypeMenuItem
             // 
@@ -965,7 +965,7 @@ namespace BmsHostMonitorNew
             this.analysisButton.Text = " 경보 분석";
             this.analysisButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.analysisButton.UseVisualStyleBackColor = false;
-            this.analysisButton.Click += new System.EventHandler(this.EWELCButton_Click);
+            this.analysisButton.Click += new System.EventHandler(this.analysisButton_Click);
             // 
             // historyButton
             // 
@@ -1001,7 +1001,7 @@ namespace BmsHostMonitorNew
             this.chartButton.Text = " 실시간 모니터링";
             this.chartButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.chartButton.UseVisualStyleBackColor = false;
-            this.chartButton.Click += new System.EventHandler(this.RecordButton_Click);
+            this.chartButton.Click += new System.EventHandler(this.chartButton_Click);
             // 
             // makerButton
             // 
@@ -1019,7 +1019,7 @@ namespace BmsHostMonitorNew
             this.makerButton.Text = " RENVOTOR";
             this.makerButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.makerButton.UseVisualStyleBackColor = false;
-            this.makerButton.Click += new System.EventHandler(this.제조사ToolStripMenuItem_Click);
+            this.makerButton.Click += new System.EventHandler(this.makerButton_Click);
             // 
             // exitButton
             // 
@@ -1037,7 +1037,7 @@ namespace BmsHostMonitorNew
             this.exitButton.Text = " 종료";
             this.exitButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.exitButton.UseVisualStyleBackColor = false;
-            this.exitButton.Click += new System.EventHandler(this.MiniSizeButton_Click);
+            this.exitButton.Click += new System.EventHandler(this.exitButton_Click);
             // 
             // listButton
             // 
@@ -1056,7 +1056,7 @@ namespace BmsHostMonitorNew
             this.listButton.Text = " 리스트";
             this.listButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.listButton.UseVisualStyleBackColor = false;
-            this.listButton.Click += new System.EventHandler(this.homeButton_Click);
+            this.listButton.Click += new System.EventHandler(this.listButton_Click);
             // 
             // logoPictureBox
             // 
@@ -1075,7 +1075,7 @@ namespace BmsHostMonitorNew
             this.StorageSelectBackground.WorkerReportsProgress = true;
             this.StorageSelectBackground.WorkerSupportsCancellation = true;
             this.StorageSelectBackground.DoWork += new System.ComponentModel.DoWorkEventHandler(this.StorageSelectBackground_DoWork);
-            this.StorageSelectBackground.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this._500을기다림_ProgressChanged);
+            this.StorageSelectBackground.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.StorageSelectBackground_ProgressChanged);
             this.StorageSelectBackground.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.StorageSelectBackground_RunWorkerCompleted);
             // 
             // 저장횟수Timer
