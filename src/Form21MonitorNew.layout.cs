@@ -4,7 +4,7 @@ namespace BmsHostMonitorNew {
     /// </summary>
     public partial class Form21MonitorNew : System.Windows.Forms.Form
     {
-        #region Layout (1)
+        #region Controls
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private System.Windows.Forms.Panel SOCPanel;
         private System.Windows.Forms.Panel SOCBody;
@@ -93,7 +93,7 @@ namespace BmsHostMonitorNew {
         private System.Windows.Forms.Timer timer1;
         private System.ComponentModel.IContainer components = null;
 
-        #region Layout (2)
+        #region Windows Form Designer generated code
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -907,7 +907,7 @@ namespace BmsHostMonitorNew {
             // timer1
             // 
             this.timer1.Interval = 1000;
-            this.timer1.Tick += new System.EventHandler(this.버튼FirstBCU채우기);
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // Form21MonitorNew
             // 

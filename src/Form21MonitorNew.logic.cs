@@ -12,7 +12,7 @@ namespace BmsHostMonitorNew {
         private bool firstClick = true;
         private List<Button> storageBtn = new List<Button>();
         private List<string> storageList = new List<string>();
-        private int MTcnt = 0;
+        private int capacityTickCount = 0;
         #endregion
 
         public Form21MonitorNew()
@@ -57,7 +57,7 @@ namespace BmsHostMonitorNew {
             else
             {
                 // 버튼 생성
-                SetStorgeButton();
+                SetStorageButton();
 
                 // 실행
                 SetBcuDataView(BmsHost.nowSelectStorage);
@@ -77,7 +77,7 @@ namespace BmsHostMonitorNew {
 
 
         // 창고화면 버튼 생성
-        private void SetStorgeButton()
+        private void SetStorageButton()
         {
             // No data has arrived yet, so there is nothing to make buttons for.
             if (BmsHost.mqtt.TotalData.Count == 0)
@@ -150,76 +150,76 @@ namespace BmsHostMonitorNew {
 
                 #region 충전 / 방전
                 //MaxBatteryVoltage                 = 충전 전압 
-                var P_Value = Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].MaxBatteryVoltage) / 1000;
+                var maxVoltage = Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].MaxBatteryVoltage) / 1000;
                 // The raw value is divided by 1000 and shown with one decimal; for example, 812345
                 // gives 812.3.
-                TodayMaxVoltage.Text = P_Value.ToString("N1");
+                TodayMaxVoltage.Text = maxVoltage.ToString("N1");
 
 
                 //BatteryCurrent                    = 충/방전 전류
-                var L_Value = Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].BatteryCurrent) / 100;
+                var current = Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].BatteryCurrent) / 100;
                 // The raw current is divided by 100; for example, 1234 gives 12.3, and a negative
                 // raw value shows as negative.
-                ChargeDisCharge.Text = L_Value.ToString("N1");
+                ChargeDisCharge.Text = current.ToString("N1");
 
                 //RemainingCapB1                    = 각 BCU 캡쳐값
-                var B1 = Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB1);
-                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB2);
-                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB3);
-                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB4);
-                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB5);
-                B1 += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB6);
+                var remainCap = Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB1);
+                remainCap += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB2);
+                remainCap += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB3);
+                remainCap += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB4);
+                remainCap += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB5);
+                remainCap += Convert.ToDouble(BmsHost.mqtt.BcuTotal[nowSelect].RemainingCapB6);
                 // The six capacities are summed, divided by 100, then multiplied by the shown
                 // voltage over 1000. For example, a sum of 60000 with a voltage of 800 gives 600 ×
                 // 0.8 = 480.0.
-                B1 = (B1 / 100) * (P_Value / 1000);
+                remainCap = (remainCap / 100) * (maxVoltage / 1000);
 
-                TodaySocLabel.Text = B1.ToString("N1");
+                TodaySocLabel.Text = remainCap.ToString("N1");
                 #endregion
 
 
                 #region 통합 부분
-                double maxVType = 0;
-                double CapType = 0;
+                double voltageSum = 0;
+                double remainCapSum = 0;
 
-                double maxIType = 0;
-                double vChargeType = 0;
-                double vDischargeType = 0;
+                double currentSum = 0;
+                double dayChargeSum = 0;
+                double dayDischargeSum = 0;
 
-                double maxSOC = 0;
+                double socSum = 0;
 
                 // These totals cover every storage in BcuTotal, not only the selected one.
                 foreach (var item in BmsHost.mqtt.BcuTotal.Keys)
                 {
                     // 전압
-                    maxVType += Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].MaxBatteryVoltage);
+                    voltageSum += Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].MaxBatteryVoltage);
 
                     // 캡처
-                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB1) / 100);
-                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB2) / 100);
-                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB3) / 100);
-                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB4) / 100);
-                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB5) / 100);
-                    CapType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB6) / 100);
+                    remainCapSum += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB1) / 100);
+                    remainCapSum += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB2) / 100);
+                    remainCapSum += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB3) / 100);
+                    remainCapSum += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB4) / 100);
+                    remainCapSum += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB5) / 100);
+                    remainCapSum += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].RemainingCapB6) / 100);
 
                     // 합산
-                    maxSOC += Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].BatterySOC);
+                    socSum += Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].BatterySOC);
 
                     // 현재 전류
-                    maxIType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].BatteryCurrent) / 100);
+                    currentSum += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].BatteryCurrent) / 100);
 
                     // 충전 합산
-                    vChargeType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].DayChargeCap) / 100);
+                    dayChargeSum += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].DayChargeCap) / 100);
 
                     // 방전합산
-                    vDischargeType += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].DayDischargeCap) / 100);
+                    dayDischargeSum += (Convert.ToDouble(BmsHost.mqtt.BcuTotal[item].DayDischargeCap) / 100);
                 }
 
                 // SOC
                 double pSoc = 0;
                 // This guards the average against dividing by zero when BcuTotal is empty.
                 if (BmsHost.mqtt.BcuTotal.Count > 0)
-                    pSoc = maxSOC / BmsHost.mqtt.BcuTotal.Count;
+                    pSoc = socSum / BmsHost.mqtt.BcuTotal.Count;
 
                 // 그래프
                 SOCWidth.Value = Math.Max(SOCWidth.Minimum, Math.Min(SOCWidth.Maximum, Convert.ToInt16(pSoc)));
@@ -228,14 +228,14 @@ namespace BmsHostMonitorNew {
                 // 총전압
                 double pV = 0;
                 if (BmsHost.mqtt.BcuTotal.Count > 0)
-                    pV = maxVType / BmsHost.mqtt.BcuTotal.Count;
-                CapType = (CapType * pV) / 1000000;
+                    pV = voltageSum / BmsHost.mqtt.BcuTotal.Count;
+                remainCapSum = (remainCapSum * pV) / 1000000;
 
                 // 남은용량
-                TotalRemainCap.Text = CapType.ToString("N1");
+                TotalRemainCap.Text = remainCapSum.ToString("N1");
 
                 // 전류
-                RealTotalElectricity.Text = maxIType.ToString("N1");
+                RealTotalElectricity.Text = currentSum.ToString("N1");
 
                 // 충전
                 var vCCap = Convert.ToDouble(BmsHost.scApi.getCapacity.DayChargeCap) / 1000;
@@ -270,13 +270,13 @@ namespace BmsHostMonitorNew {
 
                     // Both raw voltages are divided by 1000 and their sum is what the row
                     // displays.
-                    var max_v = Convert.ToDouble(BmsHost.mqtt.TotalData[nowSelect][key].BatteryLoVoltage) / 1000;
-                    var min_v = Convert.ToDouble(BmsHost.mqtt.TotalData[nowSelect][key].BatteryHiVoltage) / 1000;
+                    var loVoltage = Convert.ToDouble(BmsHost.mqtt.TotalData[nowSelect][key].BatteryLoVoltage) / 1000;
+                    var hiVoltage = Convert.ToDouble(BmsHost.mqtt.TotalData[nowSelect][key].BatteryHiVoltage) / 1000;
                     dRow["명칭"] = key.ToString();
-                    dRow["전압"] = (max_v + min_v).ToString("N2");
+                    dRow["전압"] = (loVoltage + hiVoltage).ToString("N2");
 
-                    var Temperature = Convert.ToDouble(BmsHost.mqtt.TotalData[nowSelect][key].LoTs1Temperature) / 10;
-                    dRow["온도"] = Temperature.ToString("N1");
+                    var temperature = Convert.ToDouble(BmsHost.mqtt.TotalData[nowSelect][key].LoTs1Temperature) / 10;
+                    dRow["온도"] = temperature.ToString("N1");
                     dRow["상태"] = BmsHost.mqtt.TotalData[nowSelect][key].LoStatus.ToString();
 
                     dt.Rows.Add(dRow);
@@ -294,7 +294,7 @@ namespace BmsHostMonitorNew {
                         clr = "LightBlue";
                     }
 
-                    SetOBDIIStyle(key.ToString(), (max_v + min_v).ToString("N2") + "V", Temperature.ToString("N1") + "℃", clr);
+                    AddModuleRow(key.ToString(), (loVoltage + hiVoltage).ToString("N2") + "V", temperature.ToString("N1") + "℃", clr);
                 }
                 #endregion
                 #endregion
@@ -306,7 +306,7 @@ namespace BmsHostMonitorNew {
         }
 
         // 그리드 생성
-        private void SetOBDIIStyle(string nowcell, string currentcap, string maxD, string backcolor)
+        private void AddModuleRow(string moduleId, string voltage, string temperature, string backcolor)
         {
             System.Windows.Forms.Panel panel = new System.Windows.Forms.Panel();
             // Each new panel docks to the bottom, above the one added before it, so the first key
@@ -316,7 +316,7 @@ namespace BmsHostMonitorNew {
             panel.Height = 40;
             panel.BackColor = System.Drawing.Color.FromName(backcolor);
 
-            List<string> addList = new List<string>() { nowcell, currentcap, maxD };
+            List<string> addList = new List<string>() { moduleId, voltage, temperature };
 
             foreach (var add in addList)
             {
@@ -330,7 +330,7 @@ namespace BmsHostMonitorNew {
 
         }
 
-        private void SetOBDIIStyle(int id, string str, string currentcap, string temp1, string temp2)
+        private void AddModuleRow(int id, string str, string currentcap, string temp1, string temp2)
         {
         }
 
@@ -344,20 +344,20 @@ namespace BmsHostMonitorNew {
         }
         #endregion
 
-        private void 버튼FirstBCU채우기(object sender, EventArgs e)
+        private void timer1_Tick(object sender, EventArgs e)
         {
             if (BmsHost.isComm == false) timer1.Stop();
 
             #region 용량 다시 가져오기
             // The counter must pass 30 before capacity data is requested again, which is about
             // every 31 ticks (roughly 31 seconds). It only counts while the timer runs.
-            if (MTcnt >30)
+            if (capacityTickCount >30)
             {
                 DateTime nowTime = DateTime.Now;
                 if(BmsHost.isComm) BmsHost.scApi.GetCapData(BmsHost.mqtt.subTopicOrg, nowTime);
-                MTcnt = 0;
+                capacityTickCount = 0;
             }
-            MTcnt++;
+            capacityTickCount++;
             #endregion
         }
         #endregion
