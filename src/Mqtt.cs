@@ -12,7 +12,7 @@ namespace BmsHostMonitorNew
     {
         private string _brokerip;
         private string _brokerport;
-        private string _brokeid;
+        private string _brokerid;
         private string _brokerpwd;
         private string _sub_topic;
         private string _topic;
@@ -60,7 +60,7 @@ namespace BmsHostMonitorNew
 
             _brokerip = ip;
             _brokerport = port;
-            _brokeid = id;
+            _brokerid = id;
             _brokerpwd = passwd;
 
 
@@ -68,7 +68,7 @@ namespace BmsHostMonitorNew
 
         public MqttClient client { get => _client; set => _client = value; }
 
-        #region Mtt client
+        #region Mqtt client
         public int Conn()
         {
             try
@@ -79,15 +79,14 @@ namespace BmsHostMonitorNew
                 client.MqttMsgSubscribed += Client_MqttMsgSubscribed;
                 client.ConnectionClosed += Client_ConnectionClosed;
                 string sdevname = string.Format("{0:000000}", new Random().Next(100000));
-                client.Connect(subTopic + "/" + sdevname, _brokeid, _brokerpwd, true, 0);
+                client.Connect(subTopic + "/" + sdevname, _brokerid, _brokerpwd, true, 0);
 
                 client.Subscribe(new string[] { subTopic }, new byte[] { 0 });
                 
                 return 1;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ex.ToString();
                 return -1;
             }
 
@@ -100,7 +99,6 @@ namespace BmsHostMonitorNew
 
         private void Client_MqttMsgSubscribed(object sender, MqttMsgSubscribedEventArgs e)
         {
-            e.MessageId.ToString();
         }
 
         private void Client_MqttMsgPublishReceived(object sender, MqttMsgPublishEventArgs e)
@@ -113,19 +111,17 @@ namespace BmsHostMonitorNew
                 string str = Encoding.UTF8.GetString(e.Message);
 
                 string[] strarr = e.Topic.Split('/');
-                BcuPara _sub_cs = new BcuPara();
-                Dictionary<string, BmsPara> _sub_data = new Dictionary<string, BmsPara>();
                 if (strarr[2] == BmsConstValueClass.cTopicTypeBCU)
                 {
-                    _sub_cs = JsonConvert.DeserializeObject<BcuPara>(str);
-                    if (!BcuTotal.ContainsKey(strarr[1])) BcuTotal.TryAdd(strarr[1], _sub_cs);
-                    else BcuTotal[strarr[1]] = _sub_cs;
-                    int volt = 0;
+                    BcuPara bcu = JsonConvert.DeserializeObject<BcuPara>(str);
+                    if (!BcuTotal.ContainsKey(strarr[1])) BcuTotal.TryAdd(strarr[1], bcu);
+                    else BcuTotal[strarr[1]] = bcu;
+                    int current = 0;
                     foreach (string key in BcuTotal.Keys)
                     {
                         // A current that can't be read counts as 0, so one storage's message can't
                         // stop the status of the others.
-                        int.TryParse(BcuTotal[key].BatteryCurrent, out volt);
+                        int.TryParse(BcuTotal[key].BatteryCurrent, out current);
                         if (BcuTotal[key].LoStatus1 != "Null" && BcuTotal[key].LoStatus1 != "Normal")
                             BcuTotal[key].nowStatusString = "故障";
                         else if (BcuTotal[key].LoStatus2 != "Null" && BcuTotal[key].LoStatus2 != "Normal")
@@ -152,20 +148,20 @@ namespace BmsHostMonitorNew
                         else if (BcuTotal[key].HiStatus6 != "Null" && BcuTotal[key].HiStatus6 != "Normal")
                             BcuTotal[key].nowStatusString = "故障";
 
-                        else if (volt < 100 && volt > -100)
+                        else if (current < 100 && current > -100)
                             BcuTotal[key].nowStatusString = "待机";
-                        else if (volt <= -100)
+                        else if (current <= -100)
                             BcuTotal[key].nowStatusString = "放电";
-                        else if (volt >= 100)
+                        else if (current >= 100)
                             BcuTotal[key].nowStatusString = "充电";
                     }
 
                 }
                 else if (strarr[2] == BmsConstValueClass.cTopicTypeBcuBmuMeasure)
                 {
-                    _sub_data = new Dictionary<string, BmsPara>(JsonConvert.DeserializeObject<Dictionary<string, BmsPara>>(str));
-                    if (!TotalData.ContainsKey(strarr[1])) TotalData.TryAdd(strarr[1], _sub_data);
-                    else TotalData[strarr[1]] = _sub_data;
+                    var modules = new Dictionary<string, BmsPara>(JsonConvert.DeserializeObject<Dictionary<string, BmsPara>>(str));
+                    if (!TotalData.ContainsKey(strarr[1])) TotalData.TryAdd(strarr[1], modules);
+                    else TotalData[strarr[1]] = modules;
 
                 }
                 else
