@@ -179,14 +179,11 @@ namespace BmsHostMonitorNew
                 + ");";
         }
     }
-}
 
-namespace lb
-{
     /// <summary>
     /// Text pieces of the capacity server request (SocketApi) and the defaults of its reply.
     /// </summary>
-    public static class f
+    public static class CapacityText
     {
         public static string CapDay() { return "0000"; }
         public static string Capformat() { return "00"; }
@@ -194,14 +191,11 @@ namespace lb
         public static string CapCreatime() { return "0"; }
         public static string CapDefault() { return "0"; }
     }
-}
 
-namespace z
-{
     /// <summary>
     /// Text pieces of the SQL Server client (Sql).
     /// </summary>
-    public static class dumText
+    public static class SqlText
     {
         public static string dumDataAll() { return ""; }
         public static string dumSqlcoon() { return "Data Source="; }

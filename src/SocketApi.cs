@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Net.Sockets;
-using System.Diagnostics;
 
 namespace BmsHostMonitorNew
 {
@@ -15,10 +14,10 @@ namespace BmsHostMonitorNew
     {
         string capservip;
         int capservport;
-        bool isCommitOK;
+        bool commOK;
         bool isApiBusy;
-        capData getCapdata;
-        public bool isCommOK { get { return isCommitOK; } }
+        capData lastCapData;
+        public bool isCommOK { get { return commOK; } }
 
         /// <summary>
         /// 소캣 설정
@@ -34,7 +33,7 @@ namespace BmsHostMonitorNew
         /// <summary>
         /// 실행 이후 통신 할때마다 업데이트
         /// </summary>
-        public capData getCapacity { get { return getCapdata; } }
+        public capData getCapacity { get { return lastCapData; } }
 
         /// <summary>
         /// CAP DATA 를 가져온다
@@ -49,9 +48,7 @@ namespace BmsHostMonitorNew
             {
                 // A fresh capData is made before connecting, so after a failed call getCapacity
                 // holds default values or a partial reply, never the previous good result.
-                getCapdata = new capData();
-                Stopwatch sw = Stopwatch.StartNew();
-                sw.Start();
+                lastCapData = new capData();
                 using Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
                 // If no reply arrives within 10 s, Receive throws, the catch runs and the call
@@ -60,39 +57,36 @@ namespace BmsHostMonitorNew
                 socket.SendTimeout = 3000;
                 socket.Connect(capservip, capservport);
                 isApiBusy = true;
-                string day = dt.Year.ToString(lb.f.CapDay()) + dt.Month.ToString(lb.f.Capformat()) + dt.Day.ToString(lb.f.Capformat());
-                string timetext = dt.Hour.ToString(lb.f.Capformat()) + dt.Minute.ToString(lb.f.Capformat()) + dt.Second.ToString(lb.f.Capformat());
+                string day = dt.Year.ToString(CapacityText.CapDay()) + dt.Month.ToString(CapacityText.Capformat()) + dt.Day.ToString(CapacityText.Capformat());
+                string timetext = dt.Hour.ToString(CapacityText.Capformat()) + dt.Minute.ToString(CapacityText.Capformat()) + dt.Second.ToString(CapacityText.Capformat());
                 // The request is the id, the command text, the date and the time joined with no
                 // separators.
-                string sendstring = mqttid + lb.f.CapCommand() + day + timetext;
+                string sendstring = mqttid + CapacityText.CapCommand() + day + timetext;
 
                 byte[] sendBuffer = Encoding.UTF8.GetBytes(sendstring);
                 socket.Send(sendBuffer);
-                string t1 = sw.ElapsedMilliseconds.ToString();
 
                 byte[] receiveBuffer = new byte[1024];
                 // Only this one read is parsed. At most 1024 bytes are taken, and any part of the
                 // reply that comes in a later read is not used.
                 int receiveLength = socket.Receive(receiveBuffer);
                 string receiveData = Encoding.UTF8.GetString(receiveBuffer, 0, receiveLength);
-                string t2 = sw.ElapsedMilliseconds.ToString();
-                List<string> tempcaplist = new List<string>();
 
                 // The reply is split on single spaces. Index 0 is the creation time, then charge
                 // and discharge pairs for hour, day, week and month. Fewer than nine fields throws
                 // at the first missing index, and the fields already copied stay in getCapacity.
-                tempcaplist = receiveData.Split(' ').ToList();
-                getCapdata.CreateTime = tempcaplist[0];
-                getCapdata.HourChargeCap = tempcaplist[1];
-                getCapdata.HourDisChargeCap = tempcaplist[2];
-                getCapdata.DayChargeCap = tempcaplist[3];
-                getCapdata.DayDisChargeCap = tempcaplist[4];
-                getCapdata.WeekChargeCap = tempcaplist[5];
-                getCapdata.WeekDisChargeCap = tempcaplist[6];
-                getCapdata.MonthChargeCap = tempcaplist[7];
-                getCapdata.MonthDisChargeCap = tempcaplist[8];
+                List<string> tempcaplist = receiveData.Split(' ').ToList();
+                lastCapData.CreateTime = tempcaplist[0];
+                lastCapData.HourChargeCap = tempcaplist[1];
+                lastCapData.HourDisChargeCap = tempcaplist[2];
+                lastCapData.DayChargeCap = tempcaplist[3];
+                lastCapData.DayDisChargeCap = tempcaplist[4];
+                lastCapData.WeekChargeCap = tempcaplist[5];
+                lastCapData.WeekDisChargeCap = tempcaplist[6];
+                lastCapData.MonthChargeCap = tempcaplist[7];
+                lastCapData.MonthDisChargeCap = tempcaplist[8];
                 // Set only after all nine fields have been copied.
-                isCommitOK = true;
+                commOK = true;
                 isApiBusy = false;
                 return true;
             }
@@ -100,7 +94,7 @@ namespace BmsHostMonitorNew
             {
                 // Any exception leaves isCommOK false, whether it came from connect, send, receive
                 // or parsing.
-                isCommitOK = false;
+                commOK = false;
                 isApiBusy = false;
                 return false;
             }
@@ -116,7 +110,7 @@ namespace BmsHostMonitorNew
             {
                 // Uses local system time for the request timestamp.
                 DateTime dt = DateTime.Now;
-                getCapdata = new capData();
+                lastCapData = new capData();
                 using Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
                 socket.ReceiveTimeout = 1000;
@@ -125,9 +119,9 @@ namespace BmsHostMonitorNew
                 // the Send below throws on the unconnected socket and the catch returns false.
                 SocketTaskExtensions.ConnectAsync(socket, capservip, capservport).Wait(1000);
                 isApiBusy = true;
-                string day = dt.Year.ToString(lb.f.CapDay()) + dt.Month.ToString(lb.f.Capformat()) + dt.Day.ToString(lb.f.Capformat());
-                string timetext = dt.Hour.ToString(lb.f.Capformat()) + dt.Minute.ToString(lb.f.Capformat()) + dt.Second.ToString(lb.f.Capformat());
-                string sendstring = mqttid + lb.f.CapCommand() + day + timetext;
+                string day = dt.Year.ToString(CapacityText.CapDay()) + dt.Month.ToString(CapacityText.Capformat()) + dt.Day.ToString(CapacityText.Capformat());
+                string timetext = dt.Hour.ToString(CapacityText.Capformat()) + dt.Minute.ToString(CapacityText.Capformat()) + dt.Second.ToString(CapacityText.Capformat());
+                string sendstring = mqttid + CapacityText.CapCommand() + day + timetext;
 
                 byte[] sendBuffer = Encoding.UTF8.GetBytes(sendstring);
                 socket.Send(sendBuffer);
@@ -135,25 +129,24 @@ namespace BmsHostMonitorNew
                 byte[] receiveBuffer = new byte[1024];
                 int receiveLength = socket.Receive(receiveBuffer);
                 string receiveData = Encoding.UTF8.GetString(receiveBuffer, 0, receiveLength);
-                List<string> tempcaplist = new List<string>();
 
-                tempcaplist = receiveData.Split(' ').ToList();
-                getCapdata.CreateTime = tempcaplist[0];
-                getCapdata.HourChargeCap = tempcaplist[1];
-                getCapdata.HourDisChargeCap = tempcaplist[2];
-                getCapdata.DayChargeCap = tempcaplist[3];
-                getCapdata.DayDisChargeCap = tempcaplist[4];
-                getCapdata.WeekChargeCap = tempcaplist[5];
-                getCapdata.WeekDisChargeCap = tempcaplist[6];
-                getCapdata.MonthChargeCap = tempcaplist[7];
-                getCapdata.MonthDisChargeCap = tempcaplist[8];
-                isCommitOK = true;
+                List<string> tempcaplist = receiveData.Split(' ').ToList();
+                lastCapData.CreateTime = tempcaplist[0];
+                lastCapData.HourChargeCap = tempcaplist[1];
+                lastCapData.HourDisChargeCap = tempcaplist[2];
+                lastCapData.DayChargeCap = tempcaplist[3];
+                lastCapData.DayDisChargeCap = tempcaplist[4];
+                lastCapData.WeekChargeCap = tempcaplist[5];
+                lastCapData.WeekDisChargeCap = tempcaplist[6];
+                lastCapData.MonthChargeCap = tempcaplist[7];
+                lastCapData.MonthDisChargeCap = tempcaplist[8];
+                commOK = true;
                 isApiBusy = false;
                 return true;
             }
             catch (Exception e)
             {
-                isCommitOK = false;
+                commOK = false;
                 isApiBusy = false;
                 return false;
             }
@@ -164,15 +157,15 @@ namespace BmsHostMonitorNew
         /// </summary>
         public class capData
         {
-            public string CreateTime = lb.f.CapCreatime();
-            public string HourChargeCap = lb.f.CapDefault();
-            public string HourDisChargeCap = lb.f.CapDefault();
-            public string DayChargeCap = lb.f.CapDefault();
-            public string DayDisChargeCap = lb.f.CapDefault();
-            public string WeekChargeCap = lb.f.CapDefault();
-            public string WeekDisChargeCap = lb.f.CapDefault();
-            public string MonthChargeCap = lb.f.CapDefault();
-            public string MonthDisChargeCap = lb.f.CapDefault();
+            public string CreateTime = CapacityText.CapCreatime();
+            public string HourChargeCap = CapacityText.CapDefault();
+            public string HourDisChargeCap = CapacityText.CapDefault();
+            public string DayChargeCap = CapacityText.CapDefault();
+            public string DayDisChargeCap = CapacityText.CapDefault();
+            public string WeekChargeCap = CapacityText.CapDefault();
+            public string WeekDisChargeCap = CapacityText.CapDefault();
+            public string MonthChargeCap = CapacityText.CapDefault();
+            public string MonthDisChargeCap = CapacityText.CapDefault();
         }
     }
 }

@@ -34,7 +34,7 @@ namespace BmsHostMonitorNew
 
        
         /// <summary>
-        /// Every property starts with z.dumText.dumDataAll(), so one never assigned holds that
+        /// Every property starts with SqlText.dumDataAll(), so one never assigned holds that
         /// value rather than null. The plain fields mqttid and createTime have no initialiser and
         /// stay null until set.
         /// </summary>
@@ -43,54 +43,54 @@ namespace BmsHostMonitorNew
             
             public string mqttid;
             public string createTime;
-            public string BatteryLoVoltage { get; set; } = z.dumText.dumDataAll();
-            public string BatteryHiVoltage { get; set; } = z.dumText.dumDataAll();
-            public string BatteryCurrent { get; set; } = z.dumText.dumDataAll();
-            public string BatterySOC { get; set; } = z.dumText.dumDataAll();
-            public string LoStatus { get; set; } = z.dumText.dumDataAll();
-            public string HiStatus { get; set; } = z.dumText.dumDataAll();
-            public string LoTs1Temperature { get; set; } = z.dumText.dumDataAll();
-            public string LoTs2Temperature { get; set; } = z.dumText.dumDataAll();
-            public string LoTs3Temperature { get; set; } = z.dumText.dumDataAll();
-            public string HiTs1Temperature { get; set; } = z.dumText.dumDataAll();
-            public string HiTs2Temperature { get; set; } = z.dumText.dumDataAll();
-            public string HiTs3Temperature { get; set; } = z.dumText.dumDataAll();
-            public string FirmwareVersion { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage1 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage2 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage3 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage4 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage5 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage6 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage7 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage8 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage9 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage10 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage11 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage12 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage13 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage14 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage15 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage16 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage17 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage18 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage19 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage20 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage21 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage22 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage23 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage24 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage25 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage26 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage27 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage28 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage29 { get; set; } = z.dumText.dumDataAll();
-            public string CellVoltage30 { get; set; } = z.dumText.dumDataAll();
-            public string RemainingCapacity { get; set; } = z.dumText.dumDataAll();
-            public string FullChargeCapacity { get; set; } = z.dumText.dumDataAll();
-            public string SoH { get; set; } = z.dumText.dumDataAll();
-            public string storageName { get; set; } = z.dumText.dumDataAll();
-            public string packName { get; set; } = z.dumText.dumDataAll();
+            public string BatteryLoVoltage { get; set; } = SqlText.dumDataAll();
+            public string BatteryHiVoltage { get; set; } = SqlText.dumDataAll();
+            public string BatteryCurrent { get; set; } = SqlText.dumDataAll();
+            public string BatterySOC { get; set; } = SqlText.dumDataAll();
+            public string LoStatus { get; set; } = SqlText.dumDataAll();
+            public string HiStatus { get; set; } = SqlText.dumDataAll();
+            public string LoTs1Temperature { get; set; } = SqlText.dumDataAll();
+            public string LoTs2Temperature { get; set; } = SqlText.dumDataAll();
+            public string LoTs3Temperature { get; set; } = SqlText.dumDataAll();
+            public string HiTs1Temperature { get; set; } = SqlText.dumDataAll();
+            public string HiTs2Temperature { get; set; } = SqlText.dumDataAll();
+            public string HiTs3Temperature { get; set; } = SqlText.dumDataAll();
+            public string FirmwareVersion { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage1 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage2 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage3 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage4 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage5 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage6 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage7 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage8 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage9 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage10 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage11 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage12 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage13 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage14 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage15 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage16 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage17 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage18 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage19 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage20 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage21 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage22 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage23 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage24 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage25 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage26 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage27 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage28 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage29 { get; set; } = SqlText.dumDataAll();
+            public string CellVoltage30 { get; set; } = SqlText.dumDataAll();
+            public string RemainingCapacity { get; set; } = SqlText.dumDataAll();
+            public string FullChargeCapacity { get; set; } = SqlText.dumDataAll();
+            public string SoH { get; set; } = SqlText.dumDataAll();
+            public string storageName { get; set; } = SqlText.dumDataAll();
+            public string packName { get; set; } = SqlText.dumDataAll();
         }
 
         /// <summary>
@@ -101,79 +101,79 @@ namespace BmsHostMonitorNew
         {
             public string mqttid;
             public string createTime;
-            public string MaxBatteryVoltage { get; set; } = z.dumText.dumDataAll();
-            public string BatteryCurrent { get; set; } = z.dumText.dumDataAll();
-            public string BatterySOC { get; set; } = z.dumText.dumDataAll();
-            public string MaxTemperature1 { get; set; } = z.dumText.dumDataAll();
-            public string MaxTemperature2 { get; set; } = z.dumText.dumDataAll();
-            public string MaxTemperature3 { get; set; } = z.dumText.dumDataAll();
-            public string MaxTemperature4 { get; set; } = z.dumText.dumDataAll();
-            public string MaxTemperature5 { get; set; } = z.dumText.dumDataAll();
-            public string MaxTemperature6 { get; set; } = z.dumText.dumDataAll();
-            public string LoStatus1 { get; set; } = z.dumText.dumDataAll();
-            public string LoStatus2 { get; set; } = z.dumText.dumDataAll();
-            public string LoStatus3 { get; set; } = z.dumText.dumDataAll();
-            public string LoStatus4 { get; set; } = z.dumText.dumDataAll();
-            public string LoStatus5 { get; set; } = z.dumText.dumDataAll();
-            public string LoStatus6 { get; set; } = z.dumText.dumDataAll();
-            public string HiStatus1 { get; set; } = z.dumText.dumDataAll();
-            public string HiStatus2 { get; set; } = z.dumText.dumDataAll();
-            public string HiStatus3 { get; set; } = z.dumText.dumDataAll();
-            public string HiStatus4 { get; set; } = z.dumText.dumDataAll();
-            public string HiStatus5 { get; set; } = z.dumText.dumDataAll();
-            public string HiStatus6 { get; set; } = z.dumText.dumDataAll();
-            public string BatteryVoltage1 { get; set; } = z.dumText.dumDataAll();
-            public string BatteryVoltage2 { get; set; } = z.dumText.dumDataAll();
-            public string BatteryVoltage3 { get; set; } = z.dumText.dumDataAll();
-            public string BatteryVoltage4 { get; set; } = z.dumText.dumDataAll();
-            public string BatteryVoltage5 { get; set; } = z.dumText.dumDataAll();
-            public string BatteryVoltage6 { get; set; } = z.dumText.dumDataAll();
-            public string RemainingCapB1 { get; set; } = z.dumText.dumDataAll();
-            public string RemainingCapB2 { get; set; } = z.dumText.dumDataAll();
-            public string RemainingCapB3 { get; set; } = z.dumText.dumDataAll();
-            public string RemainingCapB4 { get; set; } = z.dumText.dumDataAll();
-            public string RemainingCapB5 { get; set; } = z.dumText.dumDataAll();
-            public string RemainingCapB6 { get; set; } = z.dumText.dumDataAll();
-            public string DayChargeCap { get; set; } = z.dumText.dumDataAll();
-            public string DayDisChargeCap { get; set; } = z.dumText.dumDataAll();
-            public string MonthChargeCap { get; set; } = z.dumText.dumDataAll();
-            public string MonthDisChargeCap { get; set; } = z.dumText.dumDataAll();
-            public string storageName { get; set; } = z.dumText.dumDataAll();
+            public string MaxBatteryVoltage { get; set; } = SqlText.dumDataAll();
+            public string BatteryCurrent { get; set; } = SqlText.dumDataAll();
+            public string BatterySOC { get; set; } = SqlText.dumDataAll();
+            public string MaxTemperature1 { get; set; } = SqlText.dumDataAll();
+            public string MaxTemperature2 { get; set; } = SqlText.dumDataAll();
+            public string MaxTemperature3 { get; set; } = SqlText.dumDataAll();
+            public string MaxTemperature4 { get; set; } = SqlText.dumDataAll();
+            public string MaxTemperature5 { get; set; } = SqlText.dumDataAll();
+            public string MaxTemperature6 { get; set; } = SqlText.dumDataAll();
+            public string LoStatus1 { get; set; } = SqlText.dumDataAll();
+            public string LoStatus2 { get; set; } = SqlText.dumDataAll();
+            public string LoStatus3 { get; set; } = SqlText.dumDataAll();
+            public string LoStatus4 { get; set; } = SqlText.dumDataAll();
+            public string LoStatus5 { get; set; } = SqlText.dumDataAll();
+            public string LoStatus6 { get; set; } = SqlText.dumDataAll();
+            public string HiStatus1 { get; set; } = SqlText.dumDataAll();
+            public string HiStatus2 { get; set; } = SqlText.dumDataAll();
+            public string HiStatus3 { get; set; } = SqlText.dumDataAll();
+            public string HiStatus4 { get; set; } = SqlText.dumDataAll();
+            public string HiStatus5 { get; set; } = SqlText.dumDataAll();
+            public string HiStatus6 { get; set; } = SqlText.dumDataAll();
+            public string BatteryVoltage1 { get; set; } = SqlText.dumDataAll();
+            public string BatteryVoltage2 { get; set; } = SqlText.dumDataAll();
+            public string BatteryVoltage3 { get; set; } = SqlText.dumDataAll();
+            public string BatteryVoltage4 { get; set; } = SqlText.dumDataAll();
+            public string BatteryVoltage5 { get; set; } = SqlText.dumDataAll();
+            public string BatteryVoltage6 { get; set; } = SqlText.dumDataAll();
+            public string RemainingCapB1 { get; set; } = SqlText.dumDataAll();
+            public string RemainingCapB2 { get; set; } = SqlText.dumDataAll();
+            public string RemainingCapB3 { get; set; } = SqlText.dumDataAll();
+            public string RemainingCapB4 { get; set; } = SqlText.dumDataAll();
+            public string RemainingCapB5 { get; set; } = SqlText.dumDataAll();
+            public string RemainingCapB6 { get; set; } = SqlText.dumDataAll();
+            public string DayChargeCap { get; set; } = SqlText.dumDataAll();
+            public string DayDisChargeCap { get; set; } = SqlText.dumDataAll();
+            public string MonthChargeCap { get; set; } = SqlText.dumDataAll();
+            public string MonthDisChargeCap { get; set; } = SqlText.dumDataAll();
+            public string storageName { get; set; } = SqlText.dumDataAll();
         }
 
         public class customer
         {
-            public string name { get; set; } = z.dumText.dumDataAll();
+            public string name { get; set; } = SqlText.dumDataAll();
 
-            public string contact { get; set; } = z.dumText.dumDataAll();
+            public string contact { get; set; } = SqlText.dumDataAll();
 
-            public string telephone { get; set; } = z.dumText.dumDataAll();
+            public string telephone { get; set; } = SqlText.dumDataAll();
 
-            public string email { get; set; } = z.dumText.dumDataAll();
+            public string email { get; set; } = SqlText.dumDataAll();
 
-            public string Description { get; set; } = z.dumText.dumDataAll();
+            public string Description { get; set; } = SqlText.dumDataAll();
         }
 
         /// <summary>
         /// The int fields emailSend and lineNotifySend default to 0 and createTime to null. Every
-        /// property instead defaults to z.dumText.dumDataAll().
+        /// property instead defaults to SqlText.dumDataAll().
         /// </summary>
         public class product
         {
-            public string mqttid { get; set; } = z.dumText.dumDataAll();
+            public string mqttid { get; set; } = SqlText.dumDataAll();
 
-            public string customerName { get; set; } = z.dumText.dumDataAll();
+            public string customerName { get; set; } = SqlText.dumDataAll();
 
-            public string productName { get; set; } = z.dumText.dumDataAll();
+            public string productName { get; set; } = SqlText.dumDataAll();
 
-            public string lineGroupName { get; set; } = z.dumText.dumDataAll();
+            public string lineGroupName { get; set; } = SqlText.dumDataAll();
 
-            public string Description { get; set; } = z.dumText.dumDataAll();
+            public string Description { get; set; } = SqlText.dumDataAll();
 
             public string createTime;
-            public string bmsTableName { get; set; } = z.dumText.dumDataAll();
+            public string bmsTableName { get; set; } = SqlText.dumDataAll();
 
-            public string bcuTableName { get; set; } = z.dumText.dumDataAll();
+            public string bcuTableName { get; set; } = SqlText.dumDataAll();
 
             public int emailSend;
             public int lineNotifySend;
@@ -187,9 +187,9 @@ namespace BmsHostMonitorNew
         /// </summary>
         public class encPasswd
         {
-            public string mqttid { get; set; } = z.dumText.dumDataAll();
-            public string mqttpw { get; set; } = z.dumText.dumDataAll();
-            public string lineToken { get; set; } = z.dumText.dumDataAll();
+            public string mqttid { get; set; } = SqlText.dumDataAll();
+            public string mqttpw { get; set; } = SqlText.dumDataAll();
+            public string lineToken { get; set; } = SqlText.dumDataAll();
         }
         public string IP
         {
@@ -237,7 +237,7 @@ namespace BmsHostMonitorNew
             _conn = new SqlConnection();
             // The connection string is rebuilt on every call, so a change to IP, ID or PassWord
             // takes effect on the next connect. The earlier _conn is replaced, not closed.
-            _conn = new SqlConnection(z.dumText.dumSqlcoon() + _sqlIP + z.dumText.dumSqlUserId() + _IdName + z.dumText.dumSqlPaswd() + _PassWord);
+            _conn = new SqlConnection(SqlText.dumSqlcoon() + _sqlIP + SqlText.dumSqlUserId() + _IdName + SqlText.dumSqlPaswd() + _PassWord);
             try
             {
                 if (_conn.State == ConnectionState.Open)
@@ -261,7 +261,7 @@ namespace BmsHostMonitorNew
         public SqlConnection Connect()  //MSSQL
         {
             _conn = new SqlConnection();
-            _conn = new SqlConnection(z.dumText.dumSqlcoon() + _sqlIP + z.dumText.dumSqlUserId() + _IdName + z.dumText.dumSqlPaswd() + _PassWord);
+            _conn = new SqlConnection(SqlText.dumSqlcoon() + _sqlIP + SqlText.dumSqlUserId() + _IdName + SqlText.dumSqlPaswd() + _PassWord);
             try
             {
                 if (_conn.State == ConnectionState.Open)
@@ -286,7 +286,7 @@ namespace BmsHostMonitorNew
         SqlConnection _Connect(string dbname)  //MSSQL
         {
             _conn = new SqlConnection();
-            _conn = new SqlConnection(z.dumText.dumSqlcoon() + _sqlIP + z.dumText.dumsqlDatasource() + dbname + z.dumText.dumSqlUserId() + _IdName + z.dumText.dumSqlPaswd() + _PassWord);
+            _conn = new SqlConnection(SqlText.dumSqlcoon() + _sqlIP + SqlText.dumsqlDatasource() + dbname + SqlText.dumSqlUserId() + _IdName + SqlText.dumSqlPaswd() + _PassWord);
             try
             {
                 if (_conn.State == ConnectionState.Open)
@@ -294,14 +294,14 @@ namespace BmsHostMonitorNew
 
                 _conn.Open();
                 _sqlConnStatus = true;
-                _Status = z.dumText.dumConnected();
+                _Status = SqlText.dumConnected();
                 return _conn;
 
             }
             catch (Exception ex)
             {
                 _sqlConnStatus = false;
-                _Status = z.dumText.dumDisconnected();
+                _Status = SqlText.dumDisconnected();
                 return null;
             }
         }
@@ -313,7 +313,7 @@ namespace BmsHostMonitorNew
         private bool isTable(string tableName)
         {
             Connect();
-            string sql = z.dumText.dumSqllite() + tableName + z.dumText.dumSqlLimit1();
+            string sql = SqlText.dumSqllite() + tableName + SqlText.dumSqlLimit1();
 
             SqlCommand command = new SqlCommand(sql, _conn);
             SqlDataReader rdr = command.ExecuteReader();
@@ -331,7 +331,7 @@ namespace BmsHostMonitorNew
         private bool isTable(string dbname, string tabalName)
         {
             this._Connect(dbname);
-            string sql = z.dumText.dumSqlSelectFrom() + tabalName + z.dumText.dumSqlLimit1();
+            string sql = SqlText.dumSqlSelectFrom() + tabalName + SqlText.dumSqlLimit1();
 
             SqlCommand command = new SqlCommand(sql, _conn);
             SqlDataReader rdr = command.ExecuteReader();
@@ -345,7 +345,7 @@ namespace BmsHostMonitorNew
 
 
         /// <summary>
-        /// Runs the query against the database passed as z.dumText.dumMaster(). Any failure in
+        /// Runs the query against the database passed as SqlText.dumMaster(). Any failure in
         /// connecting, in the query, or in reading the first result returns null instead of
         /// throwing, so callers must check for null.
         /// </summary>
@@ -353,7 +353,7 @@ namespace BmsHostMonitorNew
         {
             try
             {
-                this._Connect(z.dumText.dumMaster());
+                this._Connect(SqlText.dumMaster());
                 SqlDataAdapter adapter = new SqlDataAdapter(sqlQuery, _conn);
 
                 DataTable selectTable = new DataTable();
