@@ -494,23 +494,19 @@ namespace BmsHostMonitorNew
         /// </summary>
         public List<bool> BytesToList(int byte_value)
         {
-            List<int> intList = new List<int>();
             List<bool> boolList = new List<bool>();
+            // The mask turns a negative 32-bit value into its 16-bit pattern before the
+            // divide-by-two loop runs. Without it, % 2 on a negative number gives -1 or 0, and
+            // the flags would be wrong.
+            int temp_value = byte_value & 0xFFFF;
+            // Always yields exactly 16 entries, so the callers' fixed indices 0 to 15 are
+            // always in range.
+            for (int i = 0; i < 16; i++)
             {
-                // The mask turns a negative 32-bit value into its 16-bit pattern before the
-                // divide-by-two loop runs. Without it, % 2 on a negative number gives -1 or 0, and
-                // the flags would be wrong.
-                int temp_value = byte_value & 0xFFFF;
-                // Always yields exactly 16 entries, so the callers' fixed indices 0 to 15 are
-                // always in range.
-                for (int i = 0; i < 16; i++)
-                {
-                    int intRes = temp_value % 2;
-                    intList.Add(intRes);
-                    boolList.Add(Convert.ToBoolean(intRes));
-                    temp_value = temp_value / 2;
+                int intRes = temp_value % 2;
+                boolList.Add(Convert.ToBoolean(intRes));
+                temp_value = temp_value / 2;
 
-                }
             }
             return boolList;
         }

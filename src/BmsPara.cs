@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static System.Net.WebRequestMethods;
 
 namespace BmsHostMonitorNew
 {
@@ -66,8 +65,7 @@ namespace BmsHostMonitorNew
                 // The list is rebuilt from LoStatus on every read, so each flag getter parses the
                 // string again. LoStatus must hold a decimal integer: Convert.ToInt32 throws
                 // FormatException on the default empty string and returns 0 for null.
-                List<bool> ListBit = new List<bool>(BytesToList(Convert.ToInt32(LoStatus)));
-                return ListBit;
+                return BytesToList(Convert.ToInt32(LoStatus));
             }
         }
 
@@ -101,8 +99,7 @@ namespace BmsHostMonitorNew
             {
                 // This follows the same rule as lostatusList. HiStatus must parse as a decimal
                 // integer before any Hi flag is read, or the getter throws.
-                List<bool> ListBit = new List<bool>(BytesToList(Convert.ToInt32(HiStatus)));
-                return ListBit;
+                return BytesToList(Convert.ToInt32(HiStatus));
             }
         }
 
@@ -138,7 +135,6 @@ namespace BmsHostMonitorNew
         /// <returns></returns>
         public List<bool> BytesToList(int byte_value)
         {
-            List<int> intList = new List<int>();
             List<bool> bitList = new List<bool>();
 
             //16进制转化为二进制
@@ -151,7 +147,6 @@ namespace BmsHostMonitorNew
                 // Taking the remainder and then halving peels off one bit per pass. For example,
                 // 4096 (0x1000) gives false for indexes 0 to 11 and true at index 12.
                 int k = num % 2;
-                intList.Add(k);
                 // Convert.ToBoolean maps any nonzero value to true, so the remainder becomes a
                 // flag directly.
                 bitList.Add(Convert.ToBoolean(k));

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using System.Threading;
-using System.Diagnostics;
 using System.Collections.Concurrent;
 using NModbus.Serial;
 
@@ -158,8 +157,7 @@ namespace BmsHostMonitorNew
             {
                 byte modIdx = Convert.ToByte(modId);
 
-                List<short> result;
-                result = GetBatteryDataList(modIdx, 0);
+                List<short> result = GetBatteryDataList(modIdx, 0);
                 if (result != null)
                 {
                     BatteryModbus2P22SPara packData = new BatteryModbus2P22SPara(result);
@@ -186,18 +184,17 @@ namespace BmsHostMonitorNew
             bool anyResult = false;
             foreach(byte modIdx in idExistList)
             {
-                List<short> result;
-                result = GetBatteryDataList(modIdx, 0);
+                List<short> result = GetBatteryDataList(modIdx, 0);
                 if (result != null)
                 {
                     BatteryModbus2P22SPara packData = new BatteryModbus2P22SPara(result);
-                    TotalData[(int)modIdx] = packData;
-                    TotalData[(int)modIdx].Detected = true;
+                    TotalData[modIdx] = packData;
+                    TotalData[modIdx].Detected = true;
                     anyResult = true;
                 }
                 else
                 {
-                    TotalData[(int)modIdx].Detected = false;
+                    TotalData[modIdx].Detected = false;
                 }
             }
             return anyResult;
@@ -206,28 +203,13 @@ namespace BmsHostMonitorNew
 
         public List<short> GetBatteryDataList(byte Id, ushort startAddr)
         {
-            // 시간측정 클래스
-            Stopwatch debugTime = new Stopwatch();
-            // 측정 시작
-            debugTime.Start();
-
-            // 슬레이브 아이디
-
-            byte slaveId = Id;
             try
             {
-                // 모드벅 초기화 *측정시간 : 0
-                string time_0 = debugTime.ElapsedMilliseconds.ToString();
-                debugTime.Restart();
-
                 if (!SerialPort.IsOpen) SerialPort.Open();
-                NModbus.ModbusFactory factroy = new NModbus.ModbusFactory();
-                NModbus.IModbusMaster master = factroy.CreateRtuMaster(SerialPort);
+                NModbus.ModbusFactory factory = new NModbus.ModbusFactory();
+                NModbus.IModbusMaster master = factory.CreateRtuMaster(SerialPort);
                 master.Transport.ReadTimeout = 500;
                 master.Transport.Retries = 3;
-
-                List<ushort> list = new List<ushort>();
-                // 임시로 short형으로 받아온 문자열 값을 저장해둘 리스트
 
                 List<short> BDL = new List<short>(); // Battery Data List
 
@@ -236,15 +218,13 @@ namespace BmsHostMonitorNew
                 // Reads 38 registers (2 * 19) starting at startAddr from one slave. Any timeout or
                 // exception after 3 retries returns null, and the caller marks that pack as not
                 // detected.
-                list = master.ReadHoldingRegisters(slaveId, startAddr, 2 * 19).ToList(); //BackRack State.RunState.MBMUSTATE ~ 모듈51~60 온도 38
+                List<ushort> list = master.ReadHoldingRegisters(Id, startAddr, 2 * 19).ToList(); //BackRack State.RunState.MBMUSTATE ~ 모듈51~60 온도 38
 
                 foreach (ushort l in list)
                 {
                     // 받아온 문자형 리스트를 short형으로 변환해서 저장해두기 
-                    short intValue = (short)l;
-                    BDL.Add(intValue);
+                    BDL.Add((short)l);
                 }
-                string time_1 = debugTime.ElapsedMilliseconds.ToString();
                 return BDL;
 
             }
@@ -264,23 +244,20 @@ namespace BmsHostMonitorNew
             // Probes fixed slave ids 1 to 7, whatever TotalSlaveIdCount is set to.
             for (byte b = 1; b < 8; b++)
             {
-
-                byte idNum = b;
                 try
                 {
                     if (!SerialPort.IsOpen) SerialPort.Open();
-                    NModbus.ModbusFactory factroy = new NModbus.ModbusFactory();
-                    NModbus.IModbusMaster master = factroy.CreateRtuMaster(SerialPort);
+                    NModbus.ModbusFactory factory = new NModbus.ModbusFactory();
+                    NModbus.IModbusMaster master = factory.CreateRtuMaster(SerialPort);
                     master.Transport.ReadTimeout = 500;
                     // Uses only 1 retry here instead of 3, which keeps the scan of silent ids
                     // short: about 500 ms per try for each missing pack.
                     master.Transport.Retries = 1;
 
-                    List<ushort> list = new List<ushort>();
-                    list = master.ReadHoldingRegisters(idNum, 0, 2 * 19).ToList(); //BackRack State.RunState.MBMUSTATE ~ 모듈51~60 온도 38
+                    master.ReadHoldingRegisters(b, 0, 2 * 19); //BackRack State.RunState.MBMUSTATE ~ 모듈51~60 온도 38
                     // This is reached only when the read did not throw, so an id is listed only if
                     // that pack answered.
-                    retIdList.Add(idNum);
+                    retIdList.Add(b);
                 }
                 catch (Exception e)
                 {
