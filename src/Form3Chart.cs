@@ -82,7 +82,7 @@ namespace BmsHostMonitorNew
         {
         }
 
-        private void ChartChange3(object sender, EventArgs e)
+        private void MonthlyChartChange(object sender, EventArgs e)
         {
             if (radioButton2.Checked)
                 monthlyChart();
@@ -125,8 +125,7 @@ namespace BmsHostMonitorNew
             chart1.ChartAreas.Clear();
             chart1.ChartAreas.Add(a.f.킏킙());
             chart1.ChartAreas[a.f.킏킙()].AxisX.MajorGrid.LineWidth = 0;
-            Series[] charts = null;
-            charts = new Series[2];
+            Series[] charts = new Series[2];
             for (int k = 0; k < 2; k++)
             {
                 charts[k] = new Series();
@@ -151,7 +150,7 @@ namespace BmsHostMonitorNew
 
         }
 
-        private void ChartChange4(object sender, EventArgs e)
+        private void DailyChartChange(object sender, EventArgs e)
         {
             if (radioButton3.Checked)
                 DailyChart();
@@ -186,8 +185,7 @@ namespace BmsHostMonitorNew
             chart1.ChartAreas.Add(a.f.킏킲());
             chart1.ChartAreas[a.f.킏킉()].AxisX.MajorGrid.LineWidth = 0;
             chart1.ChartAreas[a.f.킏킲()].AxisX.MajorGrid.LineWidth = 0;
-            Series[] charts = null;
-            charts = new Series[4];
+            Series[] charts = new Series[4];
             for (int k = 0; k < 2; k++)
             {
                 charts[k] = new Series();
@@ -214,13 +212,13 @@ namespace BmsHostMonitorNew
             charts[3].Name = a.f.킏킑();
             for (int i = 0; i < 12; i++)
             {
-                charts[0].Points.AddXY(i-0,hourchargeCaps[i]);
-                charts[1].Points.AddXY(i - 0, hourDischargeCaps[i]);
+                charts[0].Points.AddXY(i, hourchargeCaps[i]);
+                charts[1].Points.AddXY(i, hourDischargeCaps[i]);
             }
             for (int i=12;i<24;i++)
             {
-                charts[2].Points.AddXY(i - 0, hourchargeCaps[i]);
-                charts[3].Points.AddXY(i - 0, hourDischargeCaps[i]);
+                charts[2].Points.AddXY(i, hourchargeCaps[i]);
+                charts[3].Points.AddXY(i, hourDischargeCaps[i]);
 
             }
             chart1.Series.Add(charts[0]);
@@ -305,7 +303,7 @@ namespace BmsHostMonitorNew
             this.radioButton2.TabStop = true;
             this.radioButton2.Text = a.f.킏큿();
             this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new EventHandler(this.ChartChange3);
+            this.radioButton2.CheckedChanged += new EventHandler(this.MonthlyChartChange);
             // 
             // radioButton3
             // 
@@ -318,7 +316,7 @@ namespace BmsHostMonitorNew
             this.radioButton3.TabStop = true;
             this.radioButton3.Text = a.f.킏킝();
             this.radioButton3.UseVisualStyleBackColor = true;
-            this.radioButton3.CheckedChanged += new EventHandler(this.ChartChange4);
+            this.radioButton3.CheckedChanged += new EventHandler(this.DailyChartChange);
             // 
             // Form3Chart
             // 
