@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BmsHostMonitorNew;
 
 namespace BmsHostMonitorNew
 {
@@ -40,7 +39,7 @@ namespace BmsHostMonitorNew
             }
         }
 
-        private void Load_1(object sender, EventArgs e)
+        private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
         {
         }
 
@@ -78,7 +77,7 @@ namespace BmsHostMonitorNew
             }
         }
 
-        private void SubioniumChange6(object sender, EventArgs e)
+        private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox1.Items.Count == 0) return;
             if (comboBox2.Items.Count == 0) return;
@@ -100,7 +99,7 @@ namespace BmsHostMonitorNew
             }
         }
 
-        private void CellChange2(object sender, EventArgs e)
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox2.Items.Count == 0) return;
             if (comboBox1.Items.Count == 0) return;
@@ -206,7 +205,7 @@ namespace BmsHostMonitorNew
             this.dateTimePicker1.Name = a.f.킏큰();
             this.dateTimePicker1.Size = new Size(200, 29);
             this.dateTimePicker1.TabIndex = 1;
-            this.dateTimePicker1.ValueChanged += new EventHandler(this.Load_1);
+            this.dateTimePicker1.ValueChanged += new EventHandler(this.dateTimePicker1_ValueChanged);
             // 
             // dateTimePicker2
             // 
@@ -232,7 +231,7 @@ namespace BmsHostMonitorNew
             this.comboBox2.Name = a.f.킏탄();
             this.comboBox2.Size = new Size(102, 29);
             this.comboBox2.TabIndex = 5;
-            this.comboBox2.SelectedIndexChanged += new EventHandler(this.SubioniumChange6);
+            this.comboBox2.SelectedIndexChanged += new EventHandler(this.comboBox2_SelectedIndexChanged);
             // 
             // comboBox1
             // 
@@ -241,7 +240,7 @@ namespace BmsHostMonitorNew
             this.comboBox1.Name = a.f.킏탂();
             this.comboBox1.Size = new Size(102, 29);
             this.comboBox1.TabIndex = 6;
-            this.comboBox1.SelectedIndexChanged += new EventHandler(this.CellChange2);
+            this.comboBox1.SelectedIndexChanged += new EventHandler(this.comboBox1_SelectedIndexChanged);
             // 
             // Form4History
             // 

@@ -1,5 +1,4 @@
 using System;
-using BmsHostMonitorNew;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -22,7 +21,7 @@ namespace BmsHostMonitorNew
         {
             this.InitializeComponent();
         }
-        private void Load_1(object sender, EventArgs e)
+        private void Form5Raw_Load(object sender, EventArgs e)
         {
             backgroundWorker1.RunWorkerAsync();
         }
@@ -110,7 +109,7 @@ namespace BmsHostMonitorNew
             this.Margin = new Padding(5, 5, 5, 5);
             this.Name = a.f.킏킈();
             this.Text = a.f.킏킈();
-            this.Load += new EventHandler(this.Load_1);
+            this.Load += new EventHandler(this.Form5Raw_Load);
             this.ResumeLayout(false);
         }
     }
