@@ -284,7 +284,7 @@ namespace BmsHostMonitorNew
         /// Starts the debug counter. RunWorkerAsync throws InvalidOperationException if bgwDebug is
         /// still running, so this must not be called again until its loop has ended.
         /// </summary>
-        public void bgwExcute()
+        public void bgwExecute()
         {
             this.bgwDebug.RunWorkerAsync();
         }
@@ -336,13 +336,13 @@ namespace BmsHostMonitorNew
         }
 
         /// <summary>
-        /// Copies one pack's record, found by BmsHost.mqtt.subTopic and then by result1, onto the
+        /// Copies one pack's record, found by BmsHost.mqtt.subTopic and then by packKey, onto the
         /// labels, bars and fault flags. It runs on the UI thread, since bgwMonitor_ProgressChanged
         /// is its only caller. Any exception ends this pass at the failing line and is swallowed.
         /// Controls set before that line show new values, and the ones after keep the previous
         /// pass's values until a later pass gets through.
         /// </summary>
-        private void UpdateDisplay(string result1)
+        private void UpdateDisplay(string packKey)
         {
             try
             {
@@ -353,64 +353,64 @@ namespace BmsHostMonitorNew
                 // Each line looks the record up again through both dictionary keys. If either key
                 // is absent, the first lookup throws and the catch below ends the pass before any
                 // control changes.
-                lblLoVoltage.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].BatteryLoVoltage.ToString();
-                lblHiVoltage.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].BatteryHiVoltage.ToString();
-                lblCurrent.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].BatteryCurrent.ToString();
-                lblFullChargeCap.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].FullChargeCp.ToString();
-                lblRemainCap.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].RemainCp.ToString();
+                lblLoVoltage.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].BatteryLoVoltage.ToString();
+                lblHiVoltage.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].BatteryHiVoltage.ToString();
+                lblCurrent.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].BatteryCurrent.ToString();
+                lblFullChargeCap.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].FullChargeCp.ToString();
+                lblRemainCap.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].RemainCp.ToString();
                 // The bar shows the value held to its Minimum..Maximum range, so a reading outside
                 // it does not end the pass. Convert.ToInt16 still throws beyond the short range.
-                pbSoc.Value = Math.Max(pbSoc.Minimum, Math.Min(pbSoc.Maximum, Convert.ToInt16(BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].BatterySOC)));
-                lblSoc.Text = "ⓀK" + BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].BatterySOC + "K%";
+                pbSoc.Value = Math.Max(pbSoc.Minimum, Math.Min(pbSoc.Maximum, Convert.ToInt16(BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].BatterySOC)));
+                lblSoc.Text = "ⓀK" + BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].BatterySOC + "K%";
                 // The same range rule applies here.
-                pbSoh.Value = Math.Max(pbSoh.Minimum, Math.Min(pbSoh.Maximum, Convert.ToInt16(BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].SoH)));
-                lblSoh.Text = "ⓀK" + BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].SoH + "K%";
+                pbSoh.Value = Math.Max(pbSoh.Minimum, Math.Min(pbSoh.Maximum, Convert.ToInt16(BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].SoH)));
+                lblSoh.Text = "ⓀK" + BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].SoH + "K%";
 
-                lblLoTs1.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoTs1Temperature.ToString();
-                lblLoTs2.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoTs2Temperature.ToString();
-                lblLoTs3.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoTs3Temperature.ToString();
-                lblHiTs1.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiTs1Temperature.ToString();
-                lblHiTs2.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiTs2Temperature.ToString();
-                lblHiTs3.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiTs3Temperature.ToString();
+                lblLoTs1.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoTs1Temperature.ToString();
+                lblLoTs2.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoTs2Temperature.ToString();
+                lblLoTs3.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoTs3Temperature.ToString();
+                lblHiTs1.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiTs1Temperature.ToString();
+                lblHiTs2.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiTs2Temperature.ToString();
+                lblHiTs3.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiTs3Temperature.ToString();
 
-                lblLoStatus.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoStatus.ToString();
-                lblHiStatus.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiStatus.ToString();
+                lblLoStatus.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoStatus.ToString();
+                lblHiStatus.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiStatus.ToString();
 
-                lblCell1.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage1.ToString();
-                lblCell2.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage2.ToString();
-                lblCell3.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage3.ToString();
-                lblCell4.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage4.ToString();
-                lblCell5.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage5.ToString();
-                lblCell6.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage6.ToString();
-                lblCell7.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage7.ToString();
-                lblCell8.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage8.ToString();
-                lblCell9.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage9.ToString();
-                lblCell10.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage10.ToString();
-                lblCell11.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage11.ToString();
-                lblCell12.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage12.ToString();
-                lblCell13.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage13.ToString();
-                lblCell14.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage14.ToString();
-                lblCell15.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage15.ToString();
-                lblCell16.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage16.ToString();
-                lblCell17.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage17.ToString();
-                lblCell18.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage18.ToString();
-                lblCell19.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage19.ToString();
-                lblCell20.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage20.ToString();
-                lblCell21.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage21.ToString();
-                lblCell22.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage22.ToString();
-                lblCell23.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage23.ToString();
-                lblCell24.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage24.ToString();
-                lblCell25.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage25.ToString();
-                lblCell26.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage26.ToString();
-                lblCell27.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage27.ToString();
-                lblCell28.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage28.ToString();
-                lblCell29.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage29.ToString();
-                lblCell30.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].CellVoltage30.ToString();
+                lblCell1.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage1.ToString();
+                lblCell2.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage2.ToString();
+                lblCell3.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage3.ToString();
+                lblCell4.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage4.ToString();
+                lblCell5.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage5.ToString();
+                lblCell6.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage6.ToString();
+                lblCell7.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage7.ToString();
+                lblCell8.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage8.ToString();
+                lblCell9.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage9.ToString();
+                lblCell10.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage10.ToString();
+                lblCell11.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage11.ToString();
+                lblCell12.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage12.ToString();
+                lblCell13.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage13.ToString();
+                lblCell14.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage14.ToString();
+                lblCell15.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage15.ToString();
+                lblCell16.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage16.ToString();
+                lblCell17.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage17.ToString();
+                lblCell18.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage18.ToString();
+                lblCell19.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage19.ToString();
+                lblCell20.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage20.ToString();
+                lblCell21.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage21.ToString();
+                lblCell22.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage22.ToString();
+                lblCell23.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage23.ToString();
+                lblCell24.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage24.ToString();
+                lblCell25.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage25.ToString();
+                lblCell26.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage26.ToString();
+                lblCell27.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage27.ToString();
+                lblCell28.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage28.ToString();
+                lblCell29.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage29.ToString();
+                lblCell30.Text = BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].CellVoltage30.ToString();
 
                 // This list must hold every fault label that gets painted red below. A label left
                 // out would stay red after its fault clears, because nothing else resets its
                 // colour.
-                var list1 = new System.Collections.Generic.List<Control>
+                var faultLabels = new System.Collections.Generic.List<Control>
                 {
                     lblLoOC, lblLoDSG, lblLoCHG, lblLoUTC, lblLoUTD, lblLoAOLDL, lblLoASCD, lblLoASCDL, lblLoOTC, lblLoOTD, lblLoCUV, lblLoCOV, lblLoOCC, lblLoOCD, lblLoAOLD, lblHiOC, lblHiUTC, lblHiUTD, lblHiOTD, lblHiOTC, lblHiCOV, lblHiCUV
                 };
@@ -418,36 +418,36 @@ namespace BmsHostMonitorNew
                 // Every fault label is reset to the normal colour before the active flags are
                 // painted. Without the reset, a fault that has cleared would keep its red label.
                 // The reset has to come before the red checks, or it would wipe them out.
-                foreach (var control in list1)
+                foreach (var control in faultLabels)
                 {
                     control.BackColor = settings.color1;
                 }
 
                 // Each flag that is true turns only its own label red. When every flag is false,
                 // all labels keep settings.color1 from the reset above.
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoCUV) lblLoCUV.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoCOV) lblLoCOV.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoOCC) lblLoOCC.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoOCD) lblLoOCD.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoAOLD) lblLoAOLD.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoAOLDL) lblLoAOLDL.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoASCD) lblLoASCD.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoASCDL) lblLoASCDL.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoOTC) lblLoOTC.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoOTD) lblLoOTD.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoOC) lblLoOC.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoDSG) lblLoDSG.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoCHG) lblLoCHG.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoUTC) lblLoUTC.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].LoUTD) lblLoUTD.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoCUV) lblLoCUV.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoCOV) lblLoCOV.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoOCC) lblLoOCC.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoOCD) lblLoOCD.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoAOLD) lblLoAOLD.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoAOLDL) lblLoAOLDL.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoASCD) lblLoASCD.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoASCDL) lblLoASCDL.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoOTC) lblLoOTC.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoOTD) lblLoOTD.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoOC) lblLoOC.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoDSG) lblLoDSG.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoCHG) lblLoCHG.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoUTC) lblLoUTC.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].LoUTD) lblLoUTD.BackColor = Color.Red;
 
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiOC) lblHiOC.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiUTD) lblHiUTD.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiUTC) lblHiUTC.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiOTD) lblHiOTD.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiOTC) lblHiOTC.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiCOV) lblHiCOV.BackColor = Color.Red;
-                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][result1].HiCUV) lblHiCUV.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiOC) lblHiOC.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiUTD) lblHiUTD.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiUTC) lblHiUTC.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiOTD) lblHiOTD.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiOTC) lblHiOTC.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiCOV) lblHiCOV.BackColor = Color.Red;
+                if (BmsHost.mqtt.TotalData[BmsHost.mqtt.subTopic][packKey].HiCUV) lblHiCUV.BackColor = Color.Red;
             }
             catch (Exception)
             {
