@@ -11,7 +11,7 @@ namespace BmsHostMonitorNew
             /// <summary>
             /// The value an unset reading is stored as; it also starts the history file path.
             /// </summary>
-            public static string NullDataForamtAndType() { return ""; }
+            public static string NullDataFormatAndType() { return ""; }
         }
 
         public static class ACC

@@ -150,11 +150,9 @@ namespace BMSHostMonitorNew
             {
                 SQLiteConnection dbCon = DbConnection();
                 SQLiteDataAdapter da = new SQLiteDataAdapter(sqlQuery, dbCon);
-                DataTable dt = new DataTable();
                 DataSet ds = new DataSet();
-                ds.Clear();
                 da.Fill(ds);
-                dt = ds.Tables[0];
+                DataTable dt = ds.Tables[0];
                 if (dbCon.State == ConnectionState.Open) dbCon.Close();
                 return dt;
             }
@@ -168,7 +166,7 @@ namespace BMSHostMonitorNew
 
         #endregion
 
-        #region // Data Class
+        #region Data Class
         public class BatteryFormat
         {
             public string datetime { get; set; } = Encode.zeroString();

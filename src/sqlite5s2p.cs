@@ -42,9 +42,9 @@ namespace BMSHostMonitorNew
 
             try {
 
-                // The file path starts with whatever Helper.SQL.NullDataForamtAndType returns,
+                // The file path starts with whatever Helper.SQL.NullDataFormatAndType returns,
                 // followed by BmsHost.logPath and a backslash.
-                dbPathName = Helper.SQL.NullDataForamtAndType();
+                dbPathName = Helper.SQL.NullDataFormatAndType();
                 dbPathName = dbPathName + BmsHost.logPath + @"\";
                 DateTime dt = DateTime.Now;
                 // The name follows BmsHistory_yyyy_MM_dd_HHmm.db. Hour and minute have no
@@ -88,9 +88,8 @@ namespace BMSHostMonitorNew
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ex.ToString();
                 return false;
             }
         }
@@ -103,10 +102,9 @@ namespace BMSHostMonitorNew
             GetConnection();
             try {
                 foreach (int id in myidExist) {
-                     string busBatEnv = id.ToString();
                     // One table per id, named BatCharge{id}. Every reading is stored as text, and
                     // idx is an autoincrement key, so inserts never supply it.
-                    string sqlquery = $@"CREATE TABLE 'BatCharge{busBatEnv}'(" +
+                    string sqlquery = $@"CREATE TABLE 'BatCharge{id}'(" +
                         @"'idx' INTEGER NOT NULL," +
                         @"'datetime' text NOT NULL," +
                         @"'Detected' text NOT NULL," +
@@ -160,9 +158,7 @@ namespace BMSHostMonitorNew
             if (myidExist.Count == 0) return false;
             GetConnection();
             try {
-                string busBatEnv = id.ToString();
-
-                string sqlquery = $@"INSERT INTO BatCharge{busBatEnv}( "
+                string sqlquery = $@"INSERT INTO BatCharge{id}( "
                                 + $@"'datetime', "
                                 + $@"'Detected', "
                                 + $@"'BatteryVoltage', "
@@ -250,13 +246,9 @@ namespace BMSHostMonitorNew
                 SQLiteConnection sqliteConn = GetConnection();
                
                 SQLiteDataAdapter sqliteData = new SQLiteDataAdapter(sqlQuery, sqliteConn);
-                DataTable dataTable = new DataTable();
-
-                // 초기화
                 DataSet dataSet = new DataSet();
-                dataSet.Clear();
                 sqliteData.Fill(dataSet);
-                dataTable = dataSet.Tables[0];
+                DataTable dataTable = dataSet.Tables[0];
 
                 if (sqliteConn.State == ConnectionState.Open) sqliteConn.Close();
 
@@ -272,81 +264,81 @@ namespace BMSHostMonitorNew
 
         /// <summary>
         /// Property names must stay identical to the parameter names in wrt2sql. Every field starts
-        /// at Helper.SQL.NullDataForamtAndType() rather than null, so an unset reading is stored as
+        /// at Helper.SQL.NullDataFormatAndType() rather than null, so an unset reading is stored as
         /// that value.
         /// </summary>
         public class BatteryFormat
         {
-            private string _datetime = Helper.SQL.NullDataForamtAndType();
+            private string _datetime = Helper.SQL.NullDataFormatAndType();
             public string datetime { get => _datetime; set => _datetime = value; }
 
-            private string _Detected = Helper.SQL.NullDataForamtAndType();
+            private string _Detected = Helper.SQL.NullDataFormatAndType();
             public string Detected { get => _Detected; set => _Detected = value; }
 
-            private string _BatteryVoltage = Helper.SQL.NullDataForamtAndType();
+            private string _BatteryVoltage = Helper.SQL.NullDataFormatAndType();
             public string BatteryVoltage { get => _BatteryVoltage; set => _BatteryVoltage = value; }
 
-            private string _BatteryCurrent = Helper.SQL.NullDataForamtAndType();
+            private string _BatteryCurrent = Helper.SQL.NullDataFormatAndType();
             public string BatteryCurrent { get => _BatteryCurrent; set => _BatteryCurrent = value; }
-            private string _FCC = Helper.SQL.NullDataForamtAndType();
+            private string _FCC = Helper.SQL.NullDataFormatAndType();
             public string FCC { get => _FCC; set => _FCC = value; }
 
-            private string _RC = Helper.SQL.NullDataForamtAndType();
+            private string _RC = Helper.SQL.NullDataFormatAndType();
             public string RC { get => _RC; set => _RC = value; }
             
-            private string _SaftyStatus4 = Helper.SQL.NullDataForamtAndType();
+            private string _SaftyStatus4 = Helper.SQL.NullDataFormatAndType();
             public string SaftyStatus4 { get => _SaftyStatus4; set => _SaftyStatus4 = value; }
-            private string _SaftyStatus3 = Helper.SQL.NullDataForamtAndType();
+            private string _SaftyStatus3 = Helper.SQL.NullDataFormatAndType();
             public string SaftyStatus3 { get => _SaftyStatus3; set => _SaftyStatus3 = value; }
-            private string _SaftyStatus2 = Helper.SQL.NullDataForamtAndType();
+            private string _SaftyStatus2 = Helper.SQL.NullDataFormatAndType();
             public string SaftyStatus2 { get => _SaftyStatus2; set => _SaftyStatus2 = value; }
-            private string _SaftyStatus1 = Helper.SQL.NullDataForamtAndType();
+            private string _SaftyStatus1 = Helper.SQL.NullDataFormatAndType();
             public string SaftyStatus1 { get => _SaftyStatus1; set => _SaftyStatus1 = value; }
-            private string _BatteryStatus5 = Helper.SQL.NullDataForamtAndType();
+            private string _BatteryStatus5 = Helper.SQL.NullDataFormatAndType();
             public string BatteryStatus5 { get => _BatteryStatus5; set => _BatteryStatus5 = value; }
-            private string _BatteryStatus6 = Helper.SQL.NullDataForamtAndType();
+            private string _BatteryStatus6 = Helper.SQL.NullDataFormatAndType();
             public string BatteryStatus6 { get => _BatteryStatus6; set => _BatteryStatus6 = value; }
-            private string _RSoC = Helper.SQL.NullDataForamtAndType();
+            private string _RSoC = Helper.SQL.NullDataFormatAndType();
             public string RSoC { get => _RSoC; set => _RSoC = value; }
-            private string _SoH = Helper.SQL.NullDataForamtAndType();
+            private string _SoH = Helper.SQL.NullDataFormatAndType();
             public string SoH { get => _SoH; set => _SoH = value; }
-            private string _FirmwareVersion = Helper.SQL.NullDataForamtAndType();
+            private string _FirmwareVersion = Helper.SQL.NullDataFormatAndType();
             public string FirmwareVersion { get => _FirmwareVersion; set => _FirmwareVersion = value; }
 
-            private string _TS1Temp = Helper.SQL.NullDataForamtAndType();
+            private string _TS1Temp = Helper.SQL.NullDataFormatAndType();
             public string TS1Temp { get => _TS1Temp; set => _TS1Temp = value; }
-            private string _TS2Temp = Helper.SQL.NullDataForamtAndType();
+            private string _TS2Temp = Helper.SQL.NullDataFormatAndType();
             public string TS2Temp { get => _TS2Temp; set => _TS2Temp = value; }
-            private string _TS3Temp = Helper.SQL.NullDataForamtAndType();
+            private string _TS3Temp = Helper.SQL.NullDataFormatAndType();
             public string TS3Temp { get => _TS3Temp; set => _TS3Temp = value; }
-            private string _FetTemp = Helper.SQL.NullDataForamtAndType();
+            private string _FetTemp = Helper.SQL.NullDataFormatAndType();
             public string FetTemp { get => _FetTemp; set => _FetTemp = value; }
-            private string _AnalogTemp1 = Helper.SQL.NullDataForamtAndType();
+            private string _AnalogTemp1 = Helper.SQL.NullDataFormatAndType();
             public string AnalogTemp1 { get => _AnalogTemp1; set => _AnalogTemp1 = value; }
-            private string _AnalogTemp2 = Helper.SQL.NullDataForamtAndType();
+            private string _AnalogTemp2 = Helper.SQL.NullDataFormatAndType();
             public string AnalogTemp2 { get => _AnalogTemp2; set => _AnalogTemp2 = value; }
-            private string _AnalogTemp3 = Helper.SQL.NullDataForamtAndType();
+            private string _AnalogTemp3 = Helper.SQL.NullDataFormatAndType();
             public string AnalogTemp3 { get => _AnalogTemp3; set => _AnalogTemp3 = value; }
-            private string _AnalogTemp4 = Helper.SQL.NullDataForamtAndType();
+            private string _AnalogTemp4 = Helper.SQL.NullDataFormatAndType();
             public string AnalogTemp4 { get => _AnalogTemp4; set => _AnalogTemp4 = value; }
 
-            private string _DipSWStatus = Helper.SQL.NullDataForamtAndType();
+            private string _DipSWStatus = Helper.SQL.NullDataFormatAndType();
             public string DipSWStatus { get => _DipSWStatus; set => _DipSWStatus = value; }
 
-            private string _ProtectiveStatus = Helper.SQL.NullDataForamtAndType();
+            private string _ProtectiveStatus = Helper.SQL.NullDataFormatAndType();
             public string ProtectiveStatus { get => _ProtectiveStatus; set => _ProtectiveStatus = value; }
-            private string _CommunicationStatus = Helper.SQL.NullDataForamtAndType();
+            private string _CommunicationStatus = Helper.SQL.NullDataFormatAndType();
             public string CommunicationStatus { get => _CommunicationStatus; set => _CommunicationStatus = value; }
 
-            private string _CellVoltage1 = Helper.SQL.NullDataForamtAndType();
+            private string _CellVoltage1 = Helper.SQL.NullDataFormatAndType();
             public string CellVoltage1 { get => _CellVoltage1; set => _CellVoltage1 = value; }
-            private string _CellVoltage2 = Helper.SQL.NullDataForamtAndType();
+            private string _CellVoltage2 = Helper.SQL.NullDataFormatAndType();
             public string CellVoltage2 { get => _CellVoltage2; set => _CellVoltage2 = value; }
-            private string _CellVoltage3 = Helper.SQL.NullDataForamtAndType();
+            private string _CellVoltage3 = Helper.SQL.NullDataFormatAndType();
             public string CellVoltage3 { get => _CellVoltage3; set => _CellVoltage3 = value; }
-            private string _CellVoltage4 = Helper.SQL.NullDataForamtAndType();
+            private string _CellVoltage4 = Helper.SQL.NullDataFormatAndType();
             public string CellVoltage4 { get => _CellVoltage4; set => _CellVoltage4 = value; }
-            private string _CellVoltage5 = Helper.SQL.NullDataForamtAndType();
+            private string _CellVoltage5 = Helper.SQL.NullDataFormatAndType();
             public string CellVoltage5 { get => _CellVoltage5; set => _CellVoltage5 = value; }
 
         }
