@@ -11,8 +11,8 @@ namespace BmsHostMonitorNew
         /// Start values: readings start as "Null", which the status checks read as no data, and
         /// the status text starts empty.
         /// </summary>
-        private const string myPublicLab = "";
-        private const string myPrivateLab = "Null";
+        private const string NoStatus = "";
+        private const string NoReading = "Null";
   
         public string MaxBatteryVoltage { get => m_MaxBatteryVoltage; set => m_MaxBatteryVoltage = value; }
         public string BatteryCurrent { get => m_BatteryCurrent; set => m_BatteryCurrent = value; }
@@ -78,81 +78,81 @@ namespace BmsHostMonitorNew
         /// to keep the view consistent.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_MaxBatteryVoltage = myPrivateLab;
+        private string m_MaxBatteryVoltage = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_BatteryCurrent = myPrivateLab;
+        private string m_BatteryCurrent = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_BatterySOC = myPrivateLab;
+        private string m_BatterySOC = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_MaxTemperature1 = myPrivateLab;
+        private string m_MaxTemperature1 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_MaxTemperature2 = myPrivateLab;
+        private string m_MaxTemperature2 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_MaxTemperature3 = myPrivateLab;
+        private string m_MaxTemperature3 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_MaxTemperature4 = myPrivateLab;
+        private string m_MaxTemperature4 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_MaxTemperature5 = myPrivateLab;
+        private string m_MaxTemperature5 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_MaxTemperature6 = myPrivateLab;
+        private string m_MaxTemperature6 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_LoStatus1 = myPrivateLab;
+        private string m_LoStatus1 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_LoStatus2 = myPrivateLab;
+        private string m_LoStatus2 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_LoStatus3 = myPrivateLab;
+        private string m_LoStatus3 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_LoStatus4 = myPrivateLab;
+        private string m_LoStatus4 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_LoStatus5 = myPrivateLab;
+        private string m_LoStatus5 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_LoStatus6 = myPrivateLab;
+        private string m_LoStatus6 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_HiStatus1 = myPrivateLab;
+        private string m_HiStatus1 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_HiStatus2 = myPrivateLab;
+        private string m_HiStatus2 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_HiStatus3 = myPrivateLab;
+        private string m_HiStatus3 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_HiStatus4 = myPrivateLab;
+        private string m_HiStatus4 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_HiStatus5 = myPrivateLab;
+        private string m_HiStatus5 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_HiStatus6 = myPrivateLab;
+        private string m_HiStatus6 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_BatteryVoltage1 = myPrivateLab;
+        private string m_BatteryVoltage1 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_BatteryVoltage2 = myPrivateLab;
+        private string m_BatteryVoltage2 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_BatteryVoltage3 = myPrivateLab;
+        private string m_BatteryVoltage3 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_BatteryVoltage4 = myPrivateLab;
+        private string m_BatteryVoltage4 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_BatteryVoltage5 = myPrivateLab;
+        private string m_BatteryVoltage5 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_BatteryVoltage6 = myPrivateLab;
+        private string m_BatteryVoltage6 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_RemainingCapB1 = myPrivateLab;
+        private string m_RemainingCapB1 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_RemainingCapB2 = myPrivateLab;
+        private string m_RemainingCapB2 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_RemainingCapB3 = myPrivateLab;
+        private string m_RemainingCapB3 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_RemainingCapB4 = myPrivateLab;
+        private string m_RemainingCapB4 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_RemainingCapB5 = myPrivateLab;
+        private string m_RemainingCapB5 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_RemainingCapB6 = myPrivateLab;
+        private string m_RemainingCapB6 = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_DayChargeCap = myPrivateLab;
+        private string m_DayChargeCap = NoReading;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_DayDischargeCap = myPrivateLab;
+        private string m_DayDischargeCap = NoReading;
         
         /// <summary>
-        /// Unlike the reading fields above, this status field is initialized from myPublicLab
-        /// rather than myPrivateLab.
+        /// Unlike the reading fields above, this status field is initialized from NoStatus
+        /// rather than NoReading.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string m_nowStatusString = myPublicLab;
+        private string m_nowStatusString = NoStatus;
     }
 }
