@@ -382,7 +382,6 @@ namespace BmsHostMonitorNew
 		/// </summary>
 		public List<bool> BytesToList(int byte_value)
 		{
-			List<int> bitValues = new List<int>();
 			List<bool> bitFlags = new List<bool>();
 			// The loop works on a copy, so the argument itself is left unchanged.
 			int num_value = byte_value;
@@ -397,7 +396,6 @@ namespace BmsHostMonitorNew
 				// which is the same result as for 3. A short word that has its top bit set and is
 				// sign-extended into this int therefore does not come back as bit 15 set.
 				int bit = num_value % 2;
-				bitValues.Add(bit);
 				bitFlags.Add(Convert.ToBoolean(bit));
 				// Integer division drops the bit just read. Once the value reaches zero, every
 				// remaining iteration adds false.

@@ -1,5 +1,3 @@
-using NLog.Fluent;
-
 namespace BmsHostMonitorNew
 {
     /// <summary>
