@@ -493,20 +493,16 @@ namespace BmsHostMonitorNew
 
                     // Every row of one pass gets its own DateTime.Now, formatted with the current
                     // culture, so the stored text format follows the machine's regional settings.
-                    string nowtime = DateTime.Now.ToString();
-
-                    bat.datetime = nowtime;
+                    bat.datetime = DateTime.Now.ToString();
 
                     bat.DetectZeroCount = 0.ToString();
 
                     bat.Detected = "MODBUS";
 
-                    double lovobal = Convert.ToDouble(BmsHost.mqtt.TotalData[storage][id].BatteryLoVoltage);
-                    double hivobal = Convert.ToDouble(BmsHost.mqtt.TotalData[storage][id].BatteryHiVoltage);
+                    double loVoltage = Convert.ToDouble(BmsHost.mqtt.TotalData[storage][id].BatteryLoVoltage);
+                    double hiVoltage = Convert.ToDouble(BmsHost.mqtt.TotalData[storage][id].BatteryHiVoltage);
 
-                    string totalvo = (lovobal + hivobal).ToString();
-
-                    bat.totalVoltage = totalvo;
+                    bat.totalVoltage = (loVoltage + hiVoltage).ToString();
 
                     bat.BatteryLoVoltage = BmsHost.mqtt.TotalData[storage][id].BatteryLoVoltage;
                     bat.BatteryHiVoltage = BmsHost.mqtt.TotalData[storage][id].BatteryHiVoltage;
