@@ -150,7 +150,7 @@ namespace BmsHostMonitorNew.Tests
 
                     var timer = Field<Timer>(form, "timer1");
                     BmsHost.isComm = false;
-                    Assert.True(TestHost.Pump(() => !timer.Enabled));
+                    Assert.True(TestHost.Pump(() => !timer.Enabled && Field<bool>(form, "firstClick")));
                     BmsHost.isComm = true;
                     Assert.True(TestHost.Pump(() => timer.Enabled));
                 }
